@@ -1,0 +1,49 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Ixritra.Engine.Map.SWIG {
+/// <summary>
+/// Surface information of a plane. I3DView.SetPlaneReliefGrid returns a native copy that this
+/// wrapper owns.
+/// </summary>
+public class plane_surface_info : IDisposable {
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  
+  public plane_surface_info(global::System.IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+  
+  public static global::System.Runtime.InteropServices.HandleRef getCPtr(plane_surface_info obj) {
+    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  /// <summary>
+  /// Fallback for a wrapper that was never disposed; frees the native copy only if this wrapper
+  /// owns it.
+  /// </summary>
+  ~plane_surface_info() {
+    Dispose();
+  }
+
+  /// <summary>
+  /// Ownership is cleared before delete_plane_surface_info, so a second Dispose, or the finalizer after
+  /// Dispose, never frees twice.
+  /// </summary>
+  public virtual void Dispose() {
+    lock(this) {
+      if(swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          geoengine_mapPINVOKE.delete_plane_surface_info(swigCPtr);
+        }
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+      global::System.GC.SuppressFinalize(this);
+    }
+  }
+
+}
+
+}
