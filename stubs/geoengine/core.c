@@ -318,6 +318,22 @@ EXPORT void *CSharp_IVOX_ipIPJ(void *self) {
   for (Item *i = O(self)->bag; i; i = i->next) if (!strncmp(i->key, "ipj\t", 4)) set_s(p, i->key + 4, i->val);
   return p;
 }
+EXPORT short CSharp_IVOX_sGetInfo(void *self, void *origin, double *x, double *y, double *z) {
+  double *out[3] = {x, y, z};
+  for (int a = 0; a < 3; a++) { int n; double *c = cells(self, a, &n); if (!c) return FAILED; if (out[a]) memcpy(out[a], c, sizeof(double) * n); }
+  for (int a = 0; origin && a < 3; a++) set_s(O(origin), o_key[a] + 1, get_s(O(self), o_key[a]));
+  return OK;
+}
+/* takes as many cell sizes per axis as the voxel has cells; the origin from the point record's x, y, z */
+EXPORT short CSharp_IVOX_sSetInfo(void *self, void *origin, double *x, double *y, double *z) {
+  double *in[3] = {x, y, z};
+  for (int a = 0; a < 3; a++) {
+    int n; if (!cells(self, a, &n) || !in[a]) return FAILED;
+    put_list(O(self), ax_key[a], in[a], n);
+    if (get_s(O(origin), o_key[a] + 1)) set_s(O(self), o_key[a], get_s(O(origin), o_key[a] + 1));
+  }
+  return OK;
+}
 /* the cell sizes along one axis as text, "10,10,20" */
 EXPORT void CSharp_IVOX_GetCellSizeString(void *self, int ax, char *buf, int size, double a4) { put_buf(buf, size, ax >= 0 && ax < 3 ? get_s(O(self), ax_key[ax]) : ""); }
 EXPORT short CSharp_IVOX_sSetCellSizeString(void *self, int ax, const char *s, int a3) {
@@ -427,7 +443,7 @@ EXPORT int CSharp_IGeoStringModel_DoesSectionExist__SWIG_2(void *self, void *pro
   return 0;
 }
 static short add_kid(void *self, const char *type, void *props, GUID *g) {
-  if (!self || !props) return (short)fail("geostring model: no properties given", 1);
+  if (!self) return FAILED;
   Obj *k = kid_add(O(self), obj_new(type)); bag_copy(k, O(props));
   if (g) *g = k->id;
   return OK;
@@ -586,3 +602,11 @@ EXPORT void *CSharp_IOBJ_OVIEW_ipNew_OVIEW(void *self) { return self ? kid_add(O
 EXPORT void *StandIn_NewProject(const char *name) { Obj *o = obj_new("GP"); set_s(o, "name", name); return o; }
 EXPORT void *StandIn_NewView(const char *name) { Obj *o = obj_new("GVIEW"); set_s(o, "name", name); return o; }
 EXPORT void StandIn_Free(void *obj) { destroy(obj); }
+
+/* ---- beyond the called functions: the IOBJ base and the frees of records handed back by value ---- */
+EXPORT void CSharp_IOBJ_Destroy(void *self) { destroy(self); }
+EXPORT char *CSharp_IOBJ_pcGetName_ITEM(void *self) { return sdup(get_s(O(self), "name")); }
+EXPORT void CSharp_delete_COL_ANY(void *p) { obj_free(O(p)); }
+EXPORT void CSharp_delete_utf8str_vector(void *p) { obj_free(O(p)); }
+/* a GS_D2AREA is a plain block of four doubles (min x, min y, max x, max y), as the map library makes it */
+EXPORT void CSharp_delete_GS_D2AREA(void *p) { free(p); }

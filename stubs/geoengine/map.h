@@ -8,6 +8,9 @@
 #include <stdlib.h>
 #include <string.h>
 
+/* Every function the map files define is exported (also under -fvisibility=hidden), except the helpers below. */
+#pragma GCC visibility push(default)
+
 typedef struct { unsigned int d1; unsigned short d2, d3; unsigned char d4[8]; } GUID;
 /* Core value types the map calls read and fill (same layout as the core stand-in's). */
 typedef struct { double dMinX, dMinY, dMaxX, dMaxY; } GS_D2AREA;

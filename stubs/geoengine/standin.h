@@ -191,7 +191,7 @@ static UNUSED int bag_load(Obj *o, const char *file) {
   while (fgets(line, sizeof line, f)) {
     line[strcspn(line, "\r\n")] = 0;
     char *e = strchr(line, '=');
-    if (line[0] == '[' && strchr(line, ']')) { *strchr(line, ']') = 0; snprintf(g, sizeof g, "%s", line + 1); }
+    if (line[0] == '[' && strchr(line, ']')) { *strchr(line, ']') = 0; snprintf(g, sizeof g, "%.255s", line + 1); }
     else if (e && line[0] != ';') { *e = 0; snprintf(key, sizeof key, "%s%s%s", g, g[0] ? "\t" : "", line); set_s(o, key, e + 1); }
   }
   fclose(f);
