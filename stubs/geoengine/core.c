@@ -115,7 +115,7 @@ EXPORT void CSharp_IIPJ_GetName__SWIG_0(void *self, int which, char *buf, int si
 EXPORT void CSharp_IIPJ_GetName__SWIG_1(void *self, int which, char **p) { put_ref(p, which >= 0 && which < 5 ? gxf(self, which) : ""); }
 EXPORT short CSharp_IIPJ_sGenDisplayText(void *self, char *buf, int size) { put_buf(buf, size, gxf(self, 0)); return OK; }
 EXPORT short CSharp_IIPJ_sScanMICoordString(void *self, const char *s0, const char *s1) {
-  if (!s0 || !*s0) return (short)fail("IIPJ_sScanMICoordString: empty MapInfo coordinate string", 1);
+  if (!s0 || !*s0) return (short)error("IIPJ_sScanMICoordString: empty MapInfo coordinate string");
   set_s(O(self), "mi0", s0); set_s(O(self), "mi1", s1); return OK;
 }
 EXPORT short CSharp_IIPJ_sGetMICoordString(void *self, char *b0, int n0, char *b1, int n1) {
@@ -145,7 +145,7 @@ EXPORT short CSharp_IIPJ_sSet3DOrientation__SWIG_0(void *self, double x, double 
 }
 /* GeoXML: kept as handed in; text that is not XML raises the pending exception */
 EXPORT short CSharp_IIPJ_sImportGeoXMLStr(void *self, const char *xml) {
-  if (!xml || xml[strspn(xml, " \t\r\n")] != '<') return (short)fail("IIPJ_sImportGeoXMLStr: text is not GeoXML", 1);
+  if (!xml || xml[strspn(xml, " \t\r\n")] != '<') return (short)error("IIPJ_sImportGeoXMLStr: the text is not GeoXML");
   set_s(O(self), "geoxml", xml); return OK;
 }
 EXPORT short CSharp_IIPJ_sExportGeoXMLStr(void *self, char **p) { const char *x = get_s(O(self), "geoxml"); if (!x) return FAILED; put_ref(p, x); return OK; }
@@ -170,7 +170,7 @@ static void *grid_new(short type, const char *file, int nx, int ny) {
 }
 EXPORT void *CSharp_IGrid_ipCreateFile(short type, const char *file, int mode) { return grid_new(type, file, 0, 0); }
 EXPORT void *CSharp_IGrid_ipCreateNewFile(short type, short kx, int ny, int nx, const char *file) {
-  if (nx <= 0 || ny <= 0) return fail("IGrid_ipCreateNewFile: the grid needs at least one row and column", 1), NULL;
+  if (nx <= 0 || ny <= 0) return error("IGrid_ipCreateNewFile: the grid needs at least one row and column"), NULL;
   Obj *o = grid_new(type, file, nx, ny); set_i(o, "kx", kx); return o;
 }
 static const char *info_keys[] = {"dx", "dy", "x0", "y0", "rot"};
@@ -450,7 +450,7 @@ static short add_kid(void *self, const char *type, void *props, GUID *g) {
 }
 static Obj *must_find(void *self, const char *type, GUID g) {
   Obj *k = kid_find(O(self), type, NULL, &g);
-  if (!k) { char m[64]; snprintf(m, sizeof m, "no %s with this GUID", type); fail(m, 1); }
+  if (!k) { char m[64]; snprintf(m, sizeof m, "no %s with this GUID", type); error(m); }
   return k;
 }
 static short props_io(void *self, const char *type, GUID g, void *props, int out) {

@@ -58,7 +58,8 @@ static int find_in(map_items *l, const char *name, const char *what) {
 #define NOTNULL(p, T, fail) if (!(p)) { map_raise(NULLREF(T)); return fail; }
 #define ENGINE(what, fail) { map_raise(what " needs the engine, not its stand-in"); return fail; }
 
-/* ---- callbacks ---- */
+/* ---- callbacks: connecting the view to a project (SetGP) calls Connect, Disconnect calls Disconnect, and
+ * QueryShadowLocation answers through Shadow with the shadow location ---- */
 void CSharp_I3DView_RegisterCallbacks(void *self, void (*connect)(void), void (*disconnect)(void),
                                       void (*shadow)(double, double, double)) {
   V->connect = connect; V->disconnect = disconnect; V->shadowcb = shadow;

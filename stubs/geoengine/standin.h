@@ -32,16 +32,16 @@ typedef struct Obj {
 #define OK 0
 #define FAILED 1
 
-static void (*g_throw)(const char *);  /* pending-exception callback registered by the C# side */
+/* pending-exception callback registered by the C# side: one per library, shared by its files (weak) */
+__attribute__((weak, visibility("hidden"))) void (*g_throw)(const char *);
 
-/* Reports that the engine would compute here: raises the pending exception when asked (the proxy checks) */
+/* Raises the pending exception (the proxy throws it after the call) and answers FAILED */
+static UNUSED int error(const char *msg) { if (g_throw) g_throw(msg); return FAILED; }
+/* Reports that the engine would compute here; raises the pending exception when the proxy checks for one */
 static UNUSED int fail(const char *what, int raise) {
-  if (raise && g_throw) {
-    char m[256];
-    snprintf(m, sizeof m, "%s: not available in the engine stand-in", what);
-    g_throw(m);
-  }
-  return FAILED;
+  char m[256];
+  snprintf(m, sizeof m, "%s: the engine stand-in does not compute this", what);
+  return raise ? error(m) : FAILED;
 }
 
 static UNUSED char *sdup(const char *s) { return strdup(s ? s : ""); }
@@ -188,11 +188,12 @@ static UNUSED int bag_load(Obj *o, const char *file) {
   FILE *f = file ? fopen(file, "r") : NULL;
   if (!f) return FAILED;
   char line[4096], g[256] = "", key[4400];
+  int sec = 0;  /* after a [group] line, even an empty one */
   while (fgets(line, sizeof line, f)) {
     line[strcspn(line, "\r\n")] = 0;
     char *e = strchr(line, '=');
-    if (line[0] == '[' && strchr(line, ']')) { *strchr(line, ']') = 0; snprintf(g, sizeof g, "%.255s", line + 1); }
-    else if (e && line[0] != ';') { *e = 0; snprintf(key, sizeof key, "%s%s%s", g, g[0] ? "\t" : "", line); set_s(o, key, e + 1); }
+    if (line[0] == '[' && strchr(line, ']')) { *strchr(line, ']') = 0; snprintf(g, sizeof g, "%.255s", line + 1); sec = 1; }
+    else if (e && line[0] != ';') { *e = 0; snprintf(key, sizeof key, "%s%s%s", g, sec ? "\t" : "", line); set_s(o, key, e + 1); }
   }
   fclose(f);
   return OK;
