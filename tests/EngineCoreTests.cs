@@ -123,7 +123,7 @@ public class EngineCoreTests : IDisposable {
 
   [Fact]
   public void E5_VoxelGeometryComesBackFromItsFile() {
-    string file = PathOf("e5.geosoft_voxel");
+    string file = PathOf("e5.vox");
     var ipj = Utm();
     Assert.Equal(0, IVOX.sGenerateConstantValue(file, 7.5, 3, 2, 4, 5, 100, 200, -50,
         new[] { 10.0, 20, 30 }, new[] { 5.0, 5 }, new[] { 1.0, 2, 3, 4 }, ipj, null));
@@ -151,9 +151,9 @@ public class EngineCoreTests : IDisposable {
     Assert.Equal(new[] { 6.0, 7 }, vox.pGetCellSizes(IVOX.VOX_INFO.VOX_INFO_Y));
     Assert.Equal(vox.GetGUID(), IVOX.ipCreate(file).GetGUID());
     Assert.NotEqual(Guid.Empty, vox.GetGUID());
-    Assert.NotEqual(0, vox.sFilter(0, null, 1, false, PathOf("out.geosoft_voxel")));  // engine computes
+    Assert.NotEqual(0, vox.sFilter(0, null, 1, false, PathOf("out.vox")));  // engine computes
     Assert.Throws<ApplicationException>(() => vox.sSliceIPJ(PathOf("slice.grd"), null, false, null, 0, 0, 1, 1));
-    Assert.Null(IVOX.ipCreate(PathOf("missing.geosoft_voxel")));
+    Assert.Null(IVOX.ipCreate(PathOf("missing.vox")));
     vox.Destroy();
   }
 

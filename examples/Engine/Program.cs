@@ -62,9 +62,9 @@ static class Program {
     Show("E4", "point data coordinate system same", pipj.fCompare(ipj));
 
     // E5 voxels
-    IVOX.sGenerateConstantValue(At("block.geosoft_voxel"), 2.67, 3, 2, 4, 5, 0, 0, -100,
+    IVOX.sGenerateConstantValue(At("block.vox"), 2.67, 3, 2, 4, 5, 0, 0, -100,
         new[] { 10.0, 20, 30 }, new[] { 5.0, 5 }, new[] { 1.0, 2, 3, 4 }, ipj, null);
-    var vox = IVOX.ipCreate(At("block.geosoft_voxel"));
+    var vox = IVOX.ipCreate(At("block.vox"));
     int nx = 0, ny = 0, nz = 0, count = 0;
     vox.sGetSize(ref nx, ref ny, ref nz);
     Show("E5", "voxel size", nx + "x" + ny + "x" + nz);
@@ -158,7 +158,7 @@ static class Program {
 
     // M3 render settings
     using (var settings = new render_settings()) {
-      settings.ActiveVoxelFile = "block.geosoft_voxel";
+      settings.ActiveVoxelFile = "block.vox";
       settings.Resolution = 0.5;
       settings.ReferencePlaneDHName = "DH-7 ✓";
       view3d.SetRenderSettings(settings);
