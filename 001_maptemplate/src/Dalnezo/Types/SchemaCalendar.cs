@@ -8,7 +8,7 @@ namespace Dalnezo.Types
 	/// Common base of SchemaDate, SchemaDateTime and SchemaTime: a point in the calendar with an
 	/// optional timezone, read and written in the XSD lexical forms.
 	/// </summary>
-	public abstract class SchemaCalendarBase : ISchemaType
+	public abstract class SchemaCalendarBase : SchemaValue
 	{
 		/// <summary>Date and time representation's value; the parts a type lacks stay at 0001-01-01 00:00:00</summary>
 		public DateTime myValue = DateTime.MinValue;
@@ -16,57 +16,43 @@ namespace Dalnezo.Types
 		public bool hasTimezone = false;
 		/// <summary>Timezone offset in minutes east of UTC, used when hasTimezone is set</summary>
 		public int timezone = 0;
-		/// <summary>Flag whether value is empty</summary>
-		public bool isEmpty = true;
-		/// <summary>Flag whether value is null</summary>
-		public bool isNull = true;
 
 		/// <summary>The lexical pieces the three types are built from; the timezone ends each form.</summary>
 		protected const string DatePart = "(?<y>[0-9]{4})-(?<mo>[0-9]{2})-(?<d>[0-9]{2})";
 		protected const string TimePart = "(?<h>[0-9]{2}):(?<mi>[0-9]{2}):(?<s>[0-9]{2})(?<f>\\.[0-9]+)?";
 		protected const string ZonePart = "(?<tz>Z|(?<ts>[+-])(?<th>[0-9]{2}):(?<tm>[0-9]{2}))?$";
 
+		/// <summary>Lexical form of the type, built from the pieces above</summary>
+		protected abstract Regex Pattern { get; }
+
+		/// <summary>DateTime layout of the value's text before any fractional seconds and timezone</summary>
+		protected abstract string Layout { get; }
+
 		/// <summary>
-		/// Assigns text of the form given by pattern. Blank text gives an empty, non-null value; text
-		/// that doesn't match, or names no real date or time (e.g. month 13), throws StringParseException.
+		/// Reads text of the form given by Pattern. Text that doesn't match, or names no real date or
+		/// time (e.g. month 13), throws.
 		/// </summary>
-		protected void Parse(string newvalue, Regex pattern, string typeName)
+		protected override void ParseValue(string s)
 		{
-			string s = newvalue.Trim();
-			if (s.Length == 0)
+			Match m = Pattern.Match(s);
+			if (!m.Success)
+				throw new FormatException();
+			DateTime v = new DateTime(Part(m, "y", 1), Part(m, "mo", 1), Part(m, "d", 1), Part(m, "h", 0), Part(m, "mi", 0), Part(m, "s", 0));
+			// Fractional seconds are kept to the 100 ns a DateTime holds; further digits are dropped.
+			if (m.Groups["f"].Success)
+				v = v.AddTicks((long)(decimal.Parse("0" + m.Groups["f"].Value, CultureInfo.InvariantCulture) * TimeSpan.TicksPerSecond));
+			int tz = 0;
+			if (m.Groups["ts"].Success)
 			{
-				SetEmpty(true);
-				isNull = false;
-				return;
-			}
-			Match m = pattern.Match(s);
-			try
-			{
-				if (!m.Success)
+				tz = Part(m, "th", 0) * 60 + Part(m, "tm", 0);
+				if (Part(m, "tm", 0) > 59 || tz > 14 * 60)
 					throw new FormatException();
-				DateTime v = new DateTime(Part(m, "y", 1), Part(m, "mo", 1), Part(m, "d", 1), Part(m, "h", 0), Part(m, "mi", 0), Part(m, "s", 0));
-				// Fractional seconds are kept to the 100 ns a DateTime holds; further digits are dropped.
-				if (m.Groups["f"].Success)
-					v = v.AddTicks((long)(decimal.Parse("0" + m.Groups["f"].Value, CultureInfo.InvariantCulture) * TimeSpan.TicksPerSecond));
-				int tz = 0;
-				if (m.Groups["ts"].Success)
-				{
-					tz = Part(m, "th", 0) * 60 + Part(m, "tm", 0);
-					if (Part(m, "tm", 0) > 59 || tz > 14 * 60)
-						throw new FormatException();
-					if (m.Groups["ts"].Value == "-")
-						tz = -tz;
-				}
-				myValue = v;
-				hasTimezone = m.Groups["tz"].Success;
-				timezone = tz;
+				if (m.Groups["ts"].Value == "-")
+					tz = -tz;
 			}
-			catch (Exception e) when (e is FormatException || e is ArgumentOutOfRangeException)
-			{
-				throw new StringParseException("\"" + newvalue + "\" is not an " + typeName, e);
-			}
-			isEmpty = false;
-			isNull = false;
+			myValue = v;
+			hasTimezone = m.Groups["tz"].Success;
+			timezone = tz;
 		}
 
 		private static int Part(Match m, string group, int missing)
@@ -75,15 +61,12 @@ namespace Dalnezo.Types
 		}
 
 		/// <summary>
-		/// Writes the value with the given DateTime layout, then any fractional seconds and the
+		/// Writes the value with the type's DateTime layout, then any fractional seconds and the
 		/// timezone ("Z" for UTC), so that Parse reads the text back to the same value.
 		/// </summary>
-		protected string Format(string layout)
+		protected override string FormatValue()
 		{
-			// A null or empty value prints as "", so writing it without an IsNull check doesn't throw.
-			if (isEmpty)
-				return "";
-			string s = myValue.ToString(layout, CultureInfo.InvariantCulture);
+			string s = myValue.ToString(Layout, CultureInfo.InvariantCulture);
 			long fraction = myValue.Ticks % TimeSpan.TicksPerSecond;
 			if (fraction != 0)
 				s += "." + fraction.ToString("D7", CultureInfo.InvariantCulture).TrimEnd('0');
@@ -98,33 +81,16 @@ namespace Dalnezo.Types
 			return s;
 		}
 
-		// -------------------------------------------------
-		// Interface ISchemaType
-		// -------------------------------------------------
-
-		/// <summary>A date or time has no boolean meaning, so this always throws ValuesNotConvertableException</summary>
-		public bool BoolValue() { throw new ValuesNotConvertableException(this, new SchemaBoolean()); }
-
-		/// <summary>Returns whether value is empty or not</summary>
-		public bool IsEmpty() { return isEmpty; }
-
-		/// <summary>Sets value to empty or not empty; setting it clears the value and its timezone</summary>
-		public void SetEmpty(bool bIsEmpty)
+		/// <summary>Clears the value and its timezone</summary>
+		protected override void ClearValue()
 		{
-			isEmpty = bIsEmpty;
-			if (bIsEmpty)
-			{
-				myValue = DateTime.MinValue;
-				hasTimezone = false;
-				timezone = 0;
-			}
+			myValue = DateTime.MinValue;
+			hasTimezone = false;
+			timezone = 0;
 		}
 
-		/// <summary>Returns whether value is null or not</summary>
-		public bool IsNull() { return isNull; }
-
-		/// <summary>Sets value to null or not null; becoming null implies becoming empty</summary>
-		public void SetNull(bool bIsNull) { isNull = bIsNull; if (bIsNull) SetEmpty(true); }
+		/// <summary>A date or time has no boolean meaning, so this always throws ValuesNotConvertableException</summary>
+		public override bool BoolValue() { throw new ValuesNotConvertableException(this, new SchemaBoolean()); }
 	}
 
 	/// <summary>
@@ -140,11 +106,9 @@ namespace Dalnezo.Types
 		/// <summary>Creates a new variable from the text of an xs:date; bad text throws StringParseException</summary>
 		public SchemaDate(string newvalue) { Parse(newvalue); }
 
-		/// <summary>Assigns the text of an xs:date; bad text throws StringParseException</summary>
-		public void Parse(string newvalue) { Parse(newvalue, pattern, "xs:date"); }
-
-		/// <summary>Returns the value as xs:date text</summary>
-		public override string ToString() { return Format("yyyy-MM-dd"); }
+		protected override string TypeName { get { return "xs:date"; } }
+		protected override Regex Pattern { get { return pattern; } }
+		protected override string Layout { get { return "yyyy-MM-dd"; } }
 	}
 
 	/// <summary>
@@ -160,11 +124,9 @@ namespace Dalnezo.Types
 		/// <summary>Creates a new variable from the text of an xs:dateTime; bad text throws StringParseException</summary>
 		public SchemaDateTime(string newvalue) { Parse(newvalue); }
 
-		/// <summary>Assigns the text of an xs:dateTime; bad text throws StringParseException</summary>
-		public void Parse(string newvalue) { Parse(newvalue, pattern, "xs:dateTime"); }
-
-		/// <summary>Returns the value as xs:dateTime text</summary>
-		public override string ToString() { return Format("yyyy-MM-dd'T'HH:mm:ss"); }
+		protected override string TypeName { get { return "xs:dateTime"; } }
+		protected override Regex Pattern { get { return pattern; } }
+		protected override string Layout { get { return "yyyy-MM-dd'T'HH:mm:ss"; } }
 	}
 
 	/// <summary>
@@ -180,10 +142,8 @@ namespace Dalnezo.Types
 		/// <summary>Creates a new variable from the text of an xs:time; bad text throws StringParseException</summary>
 		public SchemaTime(string newvalue) { Parse(newvalue); }
 
-		/// <summary>Assigns the text of an xs:time; bad text throws StringParseException</summary>
-		public void Parse(string newvalue) { Parse(newvalue, pattern, "xs:time"); }
-
-		/// <summary>Returns the value as xs:time text</summary>
-		public override string ToString() { return Format("HH:mm:ss"); }
+		protected override string TypeName { get { return "xs:time"; } }
+		protected override Regex Pattern { get { return pattern; } }
+		protected override string Layout { get { return "HH:mm:ss"; } }
 	}
 }

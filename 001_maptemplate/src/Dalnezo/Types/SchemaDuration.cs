@@ -9,7 +9,7 @@ namespace Dalnezo.Types
 	/// Implements the XSD duration type (e.g. -P1Y2M3DT4H5M6.5S) as CLR type. Years and months
 	/// have no fixed length, so they are kept apart from the days and the time of day.
 	/// </summary>
-	public class SchemaDuration : ISchemaType
+	public class SchemaDuration : SchemaValue
 	{
 		private static readonly Regex pattern = new Regex(
 			"^(?<neg>-)?P(?:(?<y>[0-9]+)Y)?(?:(?<mo>[0-9]+)M)?(?:(?<d>[0-9]+)D)?" +
@@ -19,10 +19,6 @@ namespace Dalnezo.Types
 		public int months = 0;
 		/// <summary>Days and time part of the value; negative for a negative duration</summary>
 		public TimeSpan myValue = TimeSpan.Zero;
-		/// <summary>Flag whether value is empty</summary>
-		public bool isEmpty = true;
-		/// <summary>Flag whether value is null</summary>
-		public bool isNull = true;
 
 		/// <summary>Creates a new null variable</summary>
 		public SchemaDuration() {}
@@ -30,40 +26,26 @@ namespace Dalnezo.Types
 		/// <summary>Creates a new variable from the text of an xs:duration; bad text throws StringParseException</summary>
 		public SchemaDuration(string newvalue) { Parse(newvalue); }
 
+		protected override string TypeName { get { return "xs:duration"; } }
+
 		/// <summary>
-		/// Assigns the text of an xs:duration. Blank text gives an empty, non-null value. Text with
-		/// no part at all ("P", "PT"), parts out of order or too large throws StringParseException.
+		/// Reads the text of an xs:duration. Text with no part at all ("P", "PT"), parts out of order
+		/// or too large throws.
 		/// </summary>
-		public void Parse(string newvalue)
+		protected override void ParseValue(string s)
 		{
-			string s = newvalue.Trim();
-			if (s.Length == 0)
-			{
-				SetEmpty(true);
-				isNull = false;
-				return;
-			}
 			Match m = pattern.Match(s);
-			try
-			{
-				// The pattern lets every part be absent, so a bare "P" or a trailing "T" is refused here.
-				if (!m.Success || s.EndsWith("P") || s.EndsWith("T"))
-					throw new FormatException();
-				int mo = checked((int)(Part(m, "y") * 12 + Part(m, "mo")));
-				long ticks = checked(Part(m, "d") * TimeSpan.TicksPerDay + Part(m, "h") * TimeSpan.TicksPerHour
-					+ Part(m, "mi") * TimeSpan.TicksPerMinute);
-				if (m.Groups["s"].Success)
-					ticks = checked(ticks + (long)(decimal.Parse(m.Groups["s"].Value, CultureInfo.InvariantCulture) * TimeSpan.TicksPerSecond));
-				bool negative = m.Groups["neg"].Success;
-				months = negative ? -mo : mo;
-				myValue = new TimeSpan(negative ? -ticks : ticks);
-			}
-			catch (Exception e) when (e is FormatException || e is OverflowException)
-			{
-				throw new StringParseException("\"" + newvalue + "\" is not an xs:duration", e);
-			}
-			isEmpty = false;
-			isNull = false;
+			// The pattern lets every part be absent, so a bare "P" or a trailing "T" is refused here.
+			if (!m.Success || s.EndsWith("P") || s.EndsWith("T"))
+				throw new FormatException();
+			int mo = checked((int)(Part(m, "y") * 12 + Part(m, "mo")));
+			long ticks = checked(Part(m, "d") * TimeSpan.TicksPerDay + Part(m, "h") * TimeSpan.TicksPerHour
+				+ Part(m, "mi") * TimeSpan.TicksPerMinute);
+			if (m.Groups["s"].Success)
+				ticks = checked(ticks + (long)(decimal.Parse(m.Groups["s"].Value, CultureInfo.InvariantCulture) * TimeSpan.TicksPerSecond));
+			bool negative = m.Groups["neg"].Success;
+			months = negative ? -mo : mo;
+			myValue = new TimeSpan(negative ? -ticks : ticks);
 		}
 
 		private static long Part(Match m, string group)
@@ -75,11 +57,8 @@ namespace Dalnezo.Types
 		/// Returns the value as xs:duration text, naming only the parts that aren't zero: days over 24
 		/// hours are written as days, months over 12 as years. A zero duration is "PT0S".
 		/// </summary>
-		public override string ToString()
+		protected override string FormatValue()
 		{
-			// A null or empty value prints as "", so writing it without an IsNull check doesn't throw.
-			if (isEmpty)
-				return "";
 			bool negative = months < 0 || myValue < TimeSpan.Zero;
 			long mo = Math.Abs((long)months);
 			long ticks = Math.Abs(myValue.Ticks);
@@ -100,31 +79,14 @@ namespace Dalnezo.Types
 			return (negative ? "-" : "") + s.ToString();
 		}
 
-		// -------------------------------------------------
-		// Interface ISchemaType
-		// -------------------------------------------------
-
-		/// <summary>A duration has no boolean meaning, so this always throws ValuesNotConvertableException</summary>
-		public bool BoolValue() { throw new ValuesNotConvertableException(this, new SchemaBoolean()); }
-
-		/// <summary>Returns whether value is empty or not</summary>
-		public bool IsEmpty() { return isEmpty; }
-
-		/// <summary>Sets value to empty or not empty; setting it clears the value to zero</summary>
-		public void SetEmpty(bool bIsEmpty)
+		/// <summary>Clears the value to zero</summary>
+		protected override void ClearValue()
 		{
-			isEmpty = bIsEmpty;
-			if (bIsEmpty)
-			{
-				months = 0;
-				myValue = TimeSpan.Zero;
-			}
+			months = 0;
+			myValue = TimeSpan.Zero;
 		}
 
-		/// <summary>Returns whether value is null or not</summary>
-		public bool IsNull() { return isNull; }
-
-		/// <summary>Sets value to null or not null; becoming null implies becoming empty</summary>
-		public void SetNull(bool bIsNull) { isNull = bIsNull; if (bIsNull) SetEmpty(true); }
+		/// <summary>A duration has no boolean meaning, so this always throws ValuesNotConvertableException</summary>
+		public override bool BoolValue() { throw new ValuesNotConvertableException(this, new SchemaBoolean()); }
 	}
 }

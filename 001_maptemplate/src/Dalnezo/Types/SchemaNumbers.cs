@@ -6,21 +6,13 @@ namespace Dalnezo.Types
 	/// <summary>
 	/// Implements the XSD int type as CLR type
 	/// </summary>
-	public class SchemaInt : ISchemaType
+	public class SchemaInt : SchemaValue
 	{
 		/// <summary>32-bit integer representation's value</summary>
 		public int myValue = 0;
-		/// <summary>Flag whether value is empty</summary>
-		public bool isEmpty = true;
-		/// <summary>Flag whether value is null</summary>
-		public bool isNull = true;
 
 		/// <summary>Creates a new null variable</summary>
-		public SchemaInt()
-		{
-			// Unlike SchemaString(), a default number is null, so passing it unchanged to an Add
-			// method writes nothing.
-		}
+		public SchemaInt() {}
 
 		/// <summary>
 		/// Creates a new variable and initializes it with the text of an xs:int
@@ -31,83 +23,36 @@ namespace Dalnezo.Types
 			Parse(newvalue);
 		}
 
-		/// <summary>
-		/// Assigns the text of an xs:int. Only an optional sign and digits are
-		/// accepted; other text, or a number outside the type's range, throws StringParseException.
-		/// </summary>
-		/// <param name="newvalue">Text to parse</param>
-		public void Parse(string newvalue)
-		{
-			// Surrounding whitespace is ignored, and blank text gives an empty, non-null value. A
-			// null string throws here when Trim is called, as SchemaString(string) does.
-			string s = newvalue.Trim();
-			if (s.Length == 0)
-			{
-				SetEmpty(true);
-				isNull = false;
-				return;
-			}
-			try
-			{
-				myValue = int.Parse(s, NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture);
-			}
-			catch (Exception e) when (e is FormatException || e is OverflowException)
-			{
-				throw new StringParseException("\"" + newvalue + "\" is not an xs:int", e);
-			}
-			isEmpty = false;
-			isNull = false;
-		}
+		protected override string TypeName { get { return "xs:int"; } }
 
 		/// <summary>
-		/// Returns the value in its XSD form, which Parse reads back
+		/// Reads the text of an xs:int. Only an optional sign and digits are accepted; other text,
+		/// or a number outside the type's range, throws.
 		/// </summary>
-		public override string ToString()
+		protected override void ParseValue(string s)
 		{
-			// A null or empty value prints as "", so writing it without an IsNull check doesn't throw.
-			if (isEmpty)
-				return "";
-			return myValue.ToString(CultureInfo.InvariantCulture);
+			myValue = int.Parse(s, NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture);
 		}
 
-		// -------------------------------------------------
-		// Interface ISchemaType
-		// -------------------------------------------------
+		protected override string FormatValue() { return myValue.ToString(CultureInfo.InvariantCulture); }
+
+		/// <summary>Clears the number to 0</summary>
+		protected override void ClearValue() { myValue = 0; }
 
 		/// <summary>Returns the value as a boolean: true unless it is zero</summary>
-		public bool BoolValue() { return myValue != 0; }
-
-		/// <summary>Returns whether value is empty or not</summary>
-		public bool IsEmpty() { return isEmpty; }
-
-		/// <summary>Sets value to empty or not empty; setting it clears the number to 0</summary>
-		public void SetEmpty(bool bIsEmpty) { isEmpty = bIsEmpty; if (bIsEmpty) myValue = 0; }
-
-		/// <summary>Returns whether value is null or not</summary>
-		public bool IsNull() { return isNull; }
-
-		/// <summary>Sets value to null or not null; becoming null implies becoming empty</summary>
-		public void SetNull(bool bIsNull) { isNull = bIsNull; if (bIsNull) SetEmpty(true); }
+		public override bool BoolValue() { return myValue != 0; }
 	}
 
 	/// <summary>
 	/// Implements the XSD long type as CLR type
 	/// </summary>
-	public class SchemaLong : ISchemaType
+	public class SchemaLong : SchemaValue
 	{
 		/// <summary>64-bit integer representation's value</summary>
 		public long myValue = 0;
-		/// <summary>Flag whether value is empty</summary>
-		public bool isEmpty = true;
-		/// <summary>Flag whether value is null</summary>
-		public bool isNull = true;
 
 		/// <summary>Creates a new null variable</summary>
-		public SchemaLong()
-		{
-			// Unlike SchemaString(), a default number is null, so passing it unchanged to an Add
-			// method writes nothing.
-		}
+		public SchemaLong() {}
 
 		/// <summary>
 		/// Creates a new variable and initializes it with the text of an xs:long
@@ -118,83 +63,36 @@ namespace Dalnezo.Types
 			Parse(newvalue);
 		}
 
-		/// <summary>
-		/// Assigns the text of an xs:long. Only an optional sign and digits are
-		/// accepted; other text, or a number outside the type's range, throws StringParseException.
-		/// </summary>
-		/// <param name="newvalue">Text to parse</param>
-		public void Parse(string newvalue)
-		{
-			// Surrounding whitespace is ignored, and blank text gives an empty, non-null value. A
-			// null string throws here when Trim is called, as SchemaString(string) does.
-			string s = newvalue.Trim();
-			if (s.Length == 0)
-			{
-				SetEmpty(true);
-				isNull = false;
-				return;
-			}
-			try
-			{
-				myValue = long.Parse(s, NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture);
-			}
-			catch (Exception e) when (e is FormatException || e is OverflowException)
-			{
-				throw new StringParseException("\"" + newvalue + "\" is not an xs:long", e);
-			}
-			isEmpty = false;
-			isNull = false;
-		}
+		protected override string TypeName { get { return "xs:long"; } }
 
 		/// <summary>
-		/// Returns the value in its XSD form, which Parse reads back
+		/// Reads the text of an xs:long. Only an optional sign and digits are accepted; other text,
+		/// or a number outside the type's range, throws.
 		/// </summary>
-		public override string ToString()
+		protected override void ParseValue(string s)
 		{
-			// A null or empty value prints as "", so writing it without an IsNull check doesn't throw.
-			if (isEmpty)
-				return "";
-			return myValue.ToString(CultureInfo.InvariantCulture);
+			myValue = long.Parse(s, NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture);
 		}
 
-		// -------------------------------------------------
-		// Interface ISchemaType
-		// -------------------------------------------------
+		protected override string FormatValue() { return myValue.ToString(CultureInfo.InvariantCulture); }
+
+		/// <summary>Clears the number to 0</summary>
+		protected override void ClearValue() { myValue = 0; }
 
 		/// <summary>Returns the value as a boolean: true unless it is zero</summary>
-		public bool BoolValue() { return myValue != 0; }
-
-		/// <summary>Returns whether value is empty or not</summary>
-		public bool IsEmpty() { return isEmpty; }
-
-		/// <summary>Sets value to empty or not empty; setting it clears the number to 0</summary>
-		public void SetEmpty(bool bIsEmpty) { isEmpty = bIsEmpty; if (bIsEmpty) myValue = 0; }
-
-		/// <summary>Returns whether value is null or not</summary>
-		public bool IsNull() { return isNull; }
-
-		/// <summary>Sets value to null or not null; becoming null implies becoming empty</summary>
-		public void SetNull(bool bIsNull) { isNull = bIsNull; if (bIsNull) SetEmpty(true); }
+		public override bool BoolValue() { return myValue != 0; }
 	}
 
 	/// <summary>
 	/// Implements the XSD decimal type as CLR type
 	/// </summary>
-	public class SchemaDecimal : ISchemaType
+	public class SchemaDecimal : SchemaValue
 	{
 		/// <summary>Decimal representation's value</summary>
 		public decimal myValue = 0;
-		/// <summary>Flag whether value is empty</summary>
-		public bool isEmpty = true;
-		/// <summary>Flag whether value is null</summary>
-		public bool isNull = true;
 
 		/// <summary>Creates a new null variable</summary>
-		public SchemaDecimal()
-		{
-			// Unlike SchemaString(), a default number is null, so passing it unchanged to an Add
-			// method writes nothing.
-		}
+		public SchemaDecimal() {}
 
 		/// <summary>
 		/// Creates a new variable and initializes it with the text of an xs:decimal
@@ -205,83 +103,36 @@ namespace Dalnezo.Types
 			Parse(newvalue);
 		}
 
-		/// <summary>
-		/// Assigns the text of an xs:decimal. A sign, digits and one decimal point are
-		/// accepted (no exponent); other text throws StringParseException.
-		/// </summary>
-		/// <param name="newvalue">Text to parse</param>
-		public void Parse(string newvalue)
-		{
-			// Surrounding whitespace is ignored, and blank text gives an empty, non-null value. A
-			// null string throws here when Trim is called, as SchemaString(string) does.
-			string s = newvalue.Trim();
-			if (s.Length == 0)
-			{
-				SetEmpty(true);
-				isNull = false;
-				return;
-			}
-			try
-			{
-				myValue = decimal.Parse(s, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture);
-			}
-			catch (Exception e) when (e is FormatException || e is OverflowException)
-			{
-				throw new StringParseException("\"" + newvalue + "\" is not an xs:decimal", e);
-			}
-			isEmpty = false;
-			isNull = false;
-		}
+		protected override string TypeName { get { return "xs:decimal"; } }
 
 		/// <summary>
-		/// Returns the value in its XSD form, which Parse reads back
+		/// Reads the text of an xs:decimal. A sign, digits and one decimal point are accepted
+		/// (no exponent); other text throws.
 		/// </summary>
-		public override string ToString()
+		protected override void ParseValue(string s)
 		{
-			// A null or empty value prints as "", so writing it without an IsNull check doesn't throw.
-			if (isEmpty)
-				return "";
-			return myValue.ToString(CultureInfo.InvariantCulture);
+			myValue = decimal.Parse(s, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture);
 		}
 
-		// -------------------------------------------------
-		// Interface ISchemaType
-		// -------------------------------------------------
+		protected override string FormatValue() { return myValue.ToString(CultureInfo.InvariantCulture); }
+
+		/// <summary>Clears the number to 0</summary>
+		protected override void ClearValue() { myValue = 0; }
 
 		/// <summary>Returns the value as a boolean: true unless it is zero</summary>
-		public bool BoolValue() { return myValue != 0; }
-
-		/// <summary>Returns whether value is empty or not</summary>
-		public bool IsEmpty() { return isEmpty; }
-
-		/// <summary>Sets value to empty or not empty; setting it clears the number to 0</summary>
-		public void SetEmpty(bool bIsEmpty) { isEmpty = bIsEmpty; if (bIsEmpty) myValue = 0; }
-
-		/// <summary>Returns whether value is null or not</summary>
-		public bool IsNull() { return isNull; }
-
-		/// <summary>Sets value to null or not null; becoming null implies becoming empty</summary>
-		public void SetNull(bool bIsNull) { isNull = bIsNull; if (bIsNull) SetEmpty(true); }
+		public override bool BoolValue() { return myValue != 0; }
 	}
 
 	/// <summary>
 	/// Implements the XSD double type as CLR type
 	/// </summary>
-	public class SchemaDouble : ISchemaType
+	public class SchemaDouble : SchemaValue
 	{
 		/// <summary>Floating point representation's value</summary>
 		public double myValue = 0;
-		/// <summary>Flag whether value is empty</summary>
-		public bool isEmpty = true;
-		/// <summary>Flag whether value is null</summary>
-		public bool isNull = true;
 
 		/// <summary>Creates a new null variable</summary>
-		public SchemaDouble()
-		{
-			// Unlike SchemaString(), a default number is null, so passing it unchanged to an Add
-			// method writes nothing.
-		}
+		public SchemaDouble() {}
 
 		/// <summary>
 		/// Creates a new variable and initializes it with the text of an xs:double
@@ -292,49 +143,24 @@ namespace Dalnezo.Types
 			Parse(newvalue);
 		}
 
+		protected override string TypeName { get { return "xs:double"; } }
+
 		/// <summary>
-		/// Assigns the text of an xs:double. Decimal and exponent forms are accepted,
-		/// and INF, -INF and NaN stand for the special values; other text throws StringParseException.
+		/// Reads the text of an xs:double. Decimal and exponent forms are accepted, and INF, -INF
+		/// and NaN stand for the special values; other text throws.
 		/// </summary>
-		/// <param name="newvalue">Text to parse</param>
-		public void Parse(string newvalue)
+		protected override void ParseValue(string s)
 		{
-			// Surrounding whitespace is ignored, and blank text gives an empty, non-null value. A
-			// null string throws here when Trim is called, as SchemaString(string) does.
-			string s = newvalue.Trim();
-			if (s.Length == 0)
-			{
-				SetEmpty(true);
-				isNull = false;
-				return;
-			}
 			if (s == "INF" || s == "+INF")
 				myValue = double.PositiveInfinity;
 			else if (s == "-INF")
 				myValue = double.NegativeInfinity;
 			else
-			{
-				try
-				{
-					myValue = double.Parse(s, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint | NumberStyles.AllowExponent, CultureInfo.InvariantCulture);
-				}
-				catch (Exception e) when (e is FormatException || e is OverflowException)
-				{
-					throw new StringParseException("\"" + newvalue + "\" is not an xs:double", e);
-				}
-			}
-			isEmpty = false;
-			isNull = false;
+				myValue = double.Parse(s, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint | NumberStyles.AllowExponent, CultureInfo.InvariantCulture);
 		}
 
-		/// <summary>
-		/// Returns the value in its XSD form, which Parse reads back
-		/// </summary>
-		public override string ToString()
+		protected override string FormatValue()
 		{
-			// A null or empty value prints as "", so writing it without an IsNull check doesn't throw.
-			if (isEmpty)
-				return "";
 			// The special values are written as XSD writes them, not as .NET names them.
 			if (double.IsPositiveInfinity(myValue))
 				return "INF";
@@ -350,23 +176,10 @@ namespace Dalnezo.Types
 			return s;
 		}
 
-		// -------------------------------------------------
-		// Interface ISchemaType
-		// -------------------------------------------------
+		/// <summary>Clears the number to 0</summary>
+		protected override void ClearValue() { myValue = 0; }
 
 		/// <summary>Returns the value as a boolean: true unless it is zero</summary>
-		public bool BoolValue() { return myValue != 0; }
-
-		/// <summary>Returns whether value is empty or not</summary>
-		public bool IsEmpty() { return isEmpty; }
-
-		/// <summary>Sets value to empty or not empty; setting it clears the number to 0</summary>
-		public void SetEmpty(bool bIsEmpty) { isEmpty = bIsEmpty; if (bIsEmpty) myValue = 0; }
-
-		/// <summary>Returns whether value is null or not</summary>
-		public bool IsNull() { return isNull; }
-
-		/// <summary>Sets value to null or not null; becoming null implies becoming empty</summary>
-		public void SetNull(bool bIsNull) { isNull = bIsNull; if (bIsNull) SetEmpty(true); }
+		public override bool BoolValue() { return myValue != 0; }
 	}
 }
