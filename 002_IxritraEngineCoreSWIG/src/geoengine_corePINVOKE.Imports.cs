@@ -78,39 +78,6 @@ class geoengine_corePINVOKE {
   }
 
   /// <summary>
-  /// The native side takes a UTF8RefString as a writable buffer of size bytes that holds the
-  /// current text on entry (UTF-8, NUL-terminated, cut to size - 1 bytes).
-  /// </summary>
-  static byte[] SWIGUTF8Buffer(UTF8RefString value, int size) {
-    byte[] buffer = new byte[size];
-    string text = (value == null) ? null : value.Value;
-    if (text != null && size > 0) {
-      byte[] bytes = global::System.Text.Encoding.UTF8.GetBytes(text);
-      int count = global::System.Math.Min(bytes.Length, size - 1);
-      // Never cut a multi-byte character in half.
-      while (count > 0 && count < bytes.Length && (bytes[count] & 0xC0) == 0x80)
-        count--;
-      global::System.Array.Copy(bytes, buffer, count);
-    }
-    return buffer;
-  }
-
-  /// <summary>
-  /// Reads the NUL-terminated UTF-8 text that native code left in the buffer back into the
-  /// UTF8RefString; a null one gets a new instance holding the result.
-  /// </summary>
-  static void SWIGUTF8Result(ref UTF8RefString value, byte[] buffer) {
-    int length = global::System.Array.IndexOf(buffer, (byte)0);
-    if (length < 0)
-      length = buffer.Length;
-    string text = global::System.Text.Encoding.UTF8.GetString(buffer, 0, length);
-    if (value == null)
-      value = new UTF8RefString(text);
-    else
-      value.Value = text;
-  }
-
-  /// <summary>
   /// Copies a native array of count doubles that the native object keeps; a null pointer gives
   /// null.
   /// </summary>
@@ -294,9 +261,9 @@ class geoengine_corePINVOKE {
   private static extern short IOBJ_GP_sGetParameter_GP__native(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] byte[] jarg4, int jarg5);
 
   public static short IOBJ_GP_sGetParameter_GP(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3, ref UTF8RefString jarg4, int jarg5) {
-    byte[] buf4 = SWIGUTF8Buffer(jarg4, jarg5);
+    byte[] buf4 = UTF8RefString.ToBuffer(jarg4, jarg5);
     short ret = IOBJ_GP_sGetParameter_GP__native(jarg1, jarg2, jarg3, buf4, jarg5);
-    SWIGUTF8Result(ref jarg4, buf4);
+    UTF8RefString.FromBuffer(ref jarg4, buf4);
     return ret;
   }
 
@@ -307,9 +274,9 @@ class geoengine_corePINVOKE {
   private static extern short IOBJ_GP_sGetGlobalParameter_GP__native(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] byte[] jarg3, int jarg4);
 
   public static short IOBJ_GP_sGetGlobalParameter_GP(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, ref UTF8RefString jarg3, int jarg4) {
-    byte[] buf3 = SWIGUTF8Buffer(jarg3, jarg4);
+    byte[] buf3 = UTF8RefString.ToBuffer(jarg3, jarg4);
     short ret = IOBJ_GP_sGetGlobalParameter_GP__native(jarg1, jarg2, buf3, jarg4);
-    SWIGUTF8Result(ref jarg3, buf3);
+    UTF8RefString.FromBuffer(ref jarg3, buf3);
     return ret;
   }
 
@@ -335,9 +302,9 @@ class geoengine_corePINVOKE {
   private static extern short IOBJ_GP_sCheckCommandUIState_GP__native(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, ref bool jarg3, ref int jarg4, ref bool jarg5, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] byte[] jarg6, int jarg7);
 
   public static short IOBJ_GP_sCheckCommandUIState_GP(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, ref bool jarg3, ref int jarg4, ref bool jarg5, ref UTF8RefString jarg6, int jarg7) {
-    byte[] buf6 = SWIGUTF8Buffer(jarg6, jarg7);
+    byte[] buf6 = UTF8RefString.ToBuffer(jarg6, jarg7);
     short ret = IOBJ_GP_sCheckCommandUIState_GP__native(jarg1, jarg2, ref jarg3, ref jarg4, ref jarg5, buf6, jarg7);
-    SWIGUTF8Result(ref jarg6, buf6);
+    UTF8RefString.FromBuffer(ref jarg6, buf6);
     return ret;
   }
 
@@ -807,9 +774,9 @@ class geoengine_corePINVOKE {
   private static extern short IGS_sFindG__native(string jarg1, string jarg2, int jarg3, int jarg4, int jarg5, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] byte[] jarg6, int jarg7);
 
   public static short IGS_sFindG(string jarg1, string jarg2, int jarg3, int jarg4, int jarg5, ref UTF8RefString jarg6, int jarg7) {
-    byte[] buf6 = SWIGUTF8Buffer(jarg6, jarg7);
+    byte[] buf6 = UTF8RefString.ToBuffer(jarg6, jarg7);
     short ret = IGS_sFindG__native(jarg1, jarg2, jarg3, jarg4, jarg5, buf6, jarg7);
-    SWIGUTF8Result(ref jarg6, buf6);
+    UTF8RefString.FromBuffer(ref jarg6, buf6);
     return ret;
   }
 
@@ -910,9 +877,9 @@ class geoengine_corePINVOKE {
   private static extern short IINI_sGetString__SWIG_0__native(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] byte[] jarg4, int jarg5);
 
   public static short IINI_sGetString__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3, ref UTF8RefString jarg4, int jarg5) {
-    byte[] buf4 = SWIGUTF8Buffer(jarg4, jarg5);
+    byte[] buf4 = UTF8RefString.ToBuffer(jarg4, jarg5);
     short ret = IINI_sGetString__SWIG_0__native(jarg1, jarg2, jarg3, buf4, jarg5);
-    SWIGUTF8Result(ref jarg4, buf4);
+    UTF8RefString.FromBuffer(ref jarg4, buf4);
     return ret;
   }
 
@@ -1028,17 +995,17 @@ class geoengine_corePINVOKE {
   private static extern void IIPJ_GetGXF__SWIG_0__native(global::System.Runtime.InteropServices.HandleRef jarg1, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] byte[] jarg2, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] byte[] jarg3, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] byte[] jarg4, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] byte[] jarg5, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] byte[] jarg6, int jarg7);
 
   public static void IIPJ_GetGXF__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, ref UTF8RefString jarg2, ref UTF8RefString jarg3, ref UTF8RefString jarg4, ref UTF8RefString jarg5, ref UTF8RefString jarg6, int jarg7) {
-    byte[] buf2 = SWIGUTF8Buffer(jarg2, jarg7);
-    byte[] buf3 = SWIGUTF8Buffer(jarg3, jarg7);
-    byte[] buf4 = SWIGUTF8Buffer(jarg4, jarg7);
-    byte[] buf5 = SWIGUTF8Buffer(jarg5, jarg7);
-    byte[] buf6 = SWIGUTF8Buffer(jarg6, jarg7);
+    byte[] buf2 = UTF8RefString.ToBuffer(jarg2, jarg7);
+    byte[] buf3 = UTF8RefString.ToBuffer(jarg3, jarg7);
+    byte[] buf4 = UTF8RefString.ToBuffer(jarg4, jarg7);
+    byte[] buf5 = UTF8RefString.ToBuffer(jarg5, jarg7);
+    byte[] buf6 = UTF8RefString.ToBuffer(jarg6, jarg7);
     IIPJ_GetGXF__SWIG_0__native(jarg1, buf2, buf3, buf4, buf5, buf6, jarg7);
-    SWIGUTF8Result(ref jarg2, buf2);
-    SWIGUTF8Result(ref jarg3, buf3);
-    SWIGUTF8Result(ref jarg4, buf4);
-    SWIGUTF8Result(ref jarg5, buf5);
-    SWIGUTF8Result(ref jarg6, buf6);
+    UTF8RefString.FromBuffer(ref jarg2, buf2);
+    UTF8RefString.FromBuffer(ref jarg3, buf3);
+    UTF8RefString.FromBuffer(ref jarg4, buf4);
+    UTF8RefString.FromBuffer(ref jarg5, buf5);
+    UTF8RefString.FromBuffer(ref jarg6, buf6);
   }
 
   [global::System.Runtime.InteropServices.DllImport("geoengine.core.dll", EntryPoint="CSharp_IIPJ_sSetGXF")]
@@ -1048,11 +1015,11 @@ class geoengine_corePINVOKE {
   private static extern short IIPJ_sGetMICoordString__native(global::System.Runtime.InteropServices.HandleRef jarg1, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] byte[] jarg2, int jarg3, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] byte[] jarg4, int jarg5);
 
   public static short IIPJ_sGetMICoordString(global::System.Runtime.InteropServices.HandleRef jarg1, ref UTF8RefString jarg2, int jarg3, ref UTF8RefString jarg4, int jarg5) {
-    byte[] buf2 = SWIGUTF8Buffer(jarg2, jarg3);
-    byte[] buf4 = SWIGUTF8Buffer(jarg4, jarg5);
+    byte[] buf2 = UTF8RefString.ToBuffer(jarg2, jarg3);
+    byte[] buf4 = UTF8RefString.ToBuffer(jarg4, jarg5);
     short ret = IIPJ_sGetMICoordString__native(jarg1, buf2, jarg3, buf4, jarg5);
-    SWIGUTF8Result(ref jarg2, buf2);
-    SWIGUTF8Result(ref jarg4, buf4);
+    UTF8RefString.FromBuffer(ref jarg2, buf2);
+    UTF8RefString.FromBuffer(ref jarg4, buf4);
     return ret;
   }
 
@@ -1066,9 +1033,9 @@ class geoengine_corePINVOKE {
   private static extern short IIPJ_sGetESRI__SWIG_0__native(global::System.Runtime.InteropServices.HandleRef jarg1, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] byte[] jarg2, int jarg3);
 
   public static short IIPJ_sGetESRI__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, ref UTF8RefString jarg2, int jarg3) {
-    byte[] buf2 = SWIGUTF8Buffer(jarg2, jarg3);
+    byte[] buf2 = UTF8RefString.ToBuffer(jarg2, jarg3);
     short ret = IIPJ_sGetESRI__SWIG_0__native(jarg1, buf2, jarg3);
-    SWIGUTF8Result(ref jarg2, buf2);
+    UTF8RefString.FromBuffer(ref jarg2, buf2);
     return ret;
   }
 
@@ -1097,9 +1064,9 @@ class geoengine_corePINVOKE {
   private static extern short IIPJ_sGenDisplayText__native(global::System.Runtime.InteropServices.HandleRef jarg1, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] byte[] jarg2, int jarg3);
 
   public static short IIPJ_sGenDisplayText(global::System.Runtime.InteropServices.HandleRef jarg1, ref UTF8RefString jarg2, int jarg3) {
-    byte[] buf2 = SWIGUTF8Buffer(jarg2, jarg3);
+    byte[] buf2 = UTF8RefString.ToBuffer(jarg2, jarg3);
     short ret = IIPJ_sGenDisplayText__native(jarg1, buf2, jarg3);
-    SWIGUTF8Result(ref jarg2, buf2);
+    UTF8RefString.FromBuffer(ref jarg2, buf2);
     return ret;
   }
 
@@ -1137,9 +1104,9 @@ class geoengine_corePINVOKE {
   private static extern void IIPJ_GetName__SWIG_0__native(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] byte[] jarg3, int jarg4);
 
   public static void IIPJ_GetName__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, ref UTF8RefString jarg3, int jarg4) {
-    byte[] buf3 = SWIGUTF8Buffer(jarg3, jarg4);
+    byte[] buf3 = UTF8RefString.ToBuffer(jarg3, jarg4);
     IIPJ_GetName__SWIG_0__native(jarg1, jarg2, buf3, jarg4);
-    SWIGUTF8Result(ref jarg3, buf3);
+    UTF8RefString.FromBuffer(ref jarg3, buf3);
   }
 
   [global::System.Runtime.InteropServices.DllImport("geoengine.core.dll", EntryPoint="CSharp_IIPJ_GetName__SWIG_1")]
@@ -1197,9 +1164,9 @@ class geoengine_corePINVOKE {
   private static extern void IIPJ_GetUnitsAndScale__native(global::System.Runtime.InteropServices.HandleRef jarg1, ref double jarg2, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] byte[] jarg3, int jarg4);
 
   public static void IIPJ_GetUnitsAndScale(global::System.Runtime.InteropServices.HandleRef jarg1, ref double jarg2, ref UTF8RefString jarg3, int jarg4) {
-    byte[] buf3 = SWIGUTF8Buffer(jarg3, jarg4);
+    byte[] buf3 = UTF8RefString.ToBuffer(jarg3, jarg4);
     IIPJ_GetUnitsAndScale__native(jarg1, ref jarg2, buf3, jarg4);
-    SWIGUTF8Result(ref jarg3, buf3);
+    UTF8RefString.FromBuffer(ref jarg3, buf3);
   }
 
   [global::System.Runtime.InteropServices.DllImport("geoengine.core.dll", EntryPoint="CSharp_IIPJ_sGetNorthAzimuth")]
@@ -1230,9 +1197,9 @@ class geoengine_corePINVOKE {
   private static extern global::System.IntPtr IITR_ipCreate__SWIG_2__native(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, string jarg3, double jarg4, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] byte[] jarg5, int jarg6);
 
   public static global::System.IntPtr IITR_ipCreate__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, string jarg3, double jarg4, ref UTF8RefString jarg5, int jarg6) {
-    byte[] buf5 = SWIGUTF8Buffer(jarg5, jarg6);
+    byte[] buf5 = UTF8RefString.ToBuffer(jarg5, jarg6);
     global::System.IntPtr ret = IITR_ipCreate__SWIG_2__native(jarg1, jarg2, jarg3, jarg4, buf5, jarg6);
-    SWIGUTF8Result(ref jarg5, buf5);
+    UTF8RefString.FromBuffer(ref jarg5, buf5);
     return ret;
   }
 
@@ -1590,9 +1557,9 @@ class geoengine_corePINVOKE {
   private static extern void IVOX_GetCellSizeString__native(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] byte[] jarg3, int jarg4, double jarg5);
 
   public static void IVOX_GetCellSizeString(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, ref UTF8RefString jarg3, int jarg4, double jarg5) {
-    byte[] buf3 = SWIGUTF8Buffer(jarg3, jarg4);
+    byte[] buf3 = UTF8RefString.ToBuffer(jarg3, jarg4);
     IVOX_GetCellSizeString__native(jarg1, jarg2, buf3, jarg4, jarg5);
-    SWIGUTF8Result(ref jarg3, buf3);
+    UTF8RefString.FromBuffer(ref jarg3, buf3);
   }
 
   [global::System.Runtime.InteropServices.DllImport("geoengine.core.dll", EntryPoint="CSharp_IVOX_sSetCellSizeString")]

@@ -96,37 +96,6 @@ class geoengine_mapPINVOKE {
   static geoengine_mapPINVOKE() {
   }
 
-  /// <summary>
-  /// Buffer handed to native code for a UTF8RefString: size bytes holding the current text as
-  /// UTF-8, NUL-terminated and cut at a character boundary so it fits.
-  /// </summary>
-  private static byte[] SWIGUTF8Buffer(UTF8RefString str, int size) {
-    byte[] buf = new byte[size > 0 ? size : 0];
-    if (str != null && str.Value != null && size > 0) {
-      byte[] text = global::System.Text.Encoding.UTF8.GetBytes(str.Value);
-      int n = (text.Length < size - 1) ? text.Length : size - 1;
-      while (n > 0 && n < text.Length && (text[n] & 0xC0) == 0x80)
-        n--;
-      global::System.Array.Copy(text, buf, n);
-    }
-    return buf;
-  }
-
-  /// <summary>
-  /// Reads back the NUL-terminated UTF-8 text native code left in the buffer. A null
-  /// UTF8RefString gets a new instance holding the result.
-  /// </summary>
-  private static void SWIGUTF8Result(ref UTF8RefString str, byte[] buf) {
-    int n = global::System.Array.IndexOf(buf, (byte)0);
-    if (n < 0)
-      n = buf.Length;
-    string value = global::System.Text.Encoding.UTF8.GetString(buf, 0, n);
-    if (str == null)
-      str = new UTF8RefString(value);
-    else
-      str.Value = value;
-  }
-
   [global::System.Runtime.InteropServices.DllImport("geoengine.map.dll", EntryPoint="CSharp_I3DView_SWIGUpcast")]
   public static extern global::System.IntPtr I3DView_SWIGUpcast(global::System.IntPtr jarg1);
 
@@ -752,9 +721,9 @@ class geoengine_mapPINVOKE {
   private static extern short IMap_sGetDataView__native(global::System.Runtime.InteropServices.HandleRef jarg1, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] byte[] jarg2, int jarg3);
 
   public static short IMap_sGetDataView(global::System.Runtime.InteropServices.HandleRef jarg1, ref UTF8RefString jarg2, int jarg3) {
-    byte[] buf2 = SWIGUTF8Buffer(jarg2, jarg3);
+    byte[] buf2 = UTF8RefString.ToBuffer(jarg2, jarg3);
     short ret = IMap_sGetDataView__native(jarg1, buf2, jarg3);
-    SWIGUTF8Result(ref jarg2, buf2);
+    UTF8RefString.FromBuffer(ref jarg2, buf2);
     return ret;
   }
 
@@ -783,9 +752,9 @@ class geoengine_mapPINVOKE {
   private static extern short IMap_sGetSnapshotName__native(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] byte[] jarg3, int jarg4);
 
   public static short IMap_sGetSnapshotName(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, ref UTF8RefString jarg3, int jarg4) {
-    byte[] buf3 = SWIGUTF8Buffer(jarg3, jarg4);
+    byte[] buf3 = UTF8RefString.ToBuffer(jarg3, jarg4);
     short ret = IMap_sGetSnapshotName__native(jarg1, jarg2, buf3, jarg4);
-    SWIGUTF8Result(ref jarg3, buf3);
+    UTF8RefString.FromBuffer(ref jarg3, buf3);
     return ret;
   }
 
@@ -793,9 +762,9 @@ class geoengine_mapPINVOKE {
   private static extern short IMap_sGetSnapshotView__native(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] byte[] jarg3, int jarg4);
 
   public static short IMap_sGetSnapshotView(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, ref UTF8RefString jarg3, int jarg4) {
-    byte[] buf3 = SWIGUTF8Buffer(jarg3, jarg4);
+    byte[] buf3 = UTF8RefString.ToBuffer(jarg3, jarg4);
     short ret = IMap_sGetSnapshotView__native(jarg1, jarg2, buf3, jarg4);
-    SWIGUTF8Result(ref jarg3, buf3);
+    UTF8RefString.FromBuffer(ref jarg3, buf3);
     return ret;
   }
 
