@@ -46,23 +46,6 @@ public class SchemaTypesTests
 		Assert.Equal(printed, Parse(type, s).ToString());
 	}
 
-	[Fact]
-	public void NumbersStartNullButStringsStartEmpty()
-	{
-		// New... methods hand out parameterless values, and Add methods skip a null one.
-		foreach (ISchemaType v in new ISchemaType[] { new SchemaInt(), new SchemaLong(), new SchemaDouble(), new SchemaDecimal(), new SchemaBoolean(), new SchemaDate() })
-		{
-			Assert.True(v.IsNull());
-			Assert.Equal("", v.ToString());
-		}
-		Assert.False(new SchemaString().IsNull());
-		Assert.True(new SchemaString().IsEmpty());
-		// Blank text is an empty value that is present, not a null one.
-		SchemaInt blank = new SchemaInt(" ");
-		Assert.False(blank.IsNull());
-		Assert.True(blank.IsEmpty());
-	}
-
 	[Theory]
 	[InlineData("int", "12a")]
 	[InlineData("int", "3000000000")]

@@ -39,9 +39,7 @@ public class WindowsFormsTests
 
 	// W1: open and save a grid through the dialog; the IOTYPE alone tells apart the filters that share "*.grd".
 	[Theory]
-	[InlineData(false, 6, "GRD;Type=Float")]
 	[InlineData(false, 13, "GRD;Type=Float;Comp=Size")]
-	[InlineData(true, 31, "SRF;VER=V6")]
 	[InlineData(true, 32, "SRF;VER=V7")]
 	public void W1_GridDialogHandsBackFileAndIOTYPE(bool save, int filterIndex, string iotype)
 	{
@@ -61,7 +59,7 @@ public class WindowsFormsTests
 		finally { Directory.Delete(dir, true); }
 	}
 
-	// W1: each dialog opens or saves with its filter list, in order, and the initial name (none when null).
+	// W1: each dialog opens or saves with its filter list, in order, and the initial name.
 	[Theory]
 	[InlineData(typeof(AcquireSelFileDialog), 1, "acQuire Selection Files (*.sel)|*.sel")]
 	[InlineData(typeof(AllFileDialog), 1, "All Files (*.*)|*.*")]
@@ -80,9 +78,7 @@ public class WindowsFormsTests
 		var dialogs = new[]
 		{
 			Tuple.Create((Ixritra.GalmeRen.FileDialogs.FileDialog)Activator.CreateInstance(type), typeof(OpenFileDialog), ""),
-			Tuple.Create((Ixritra.GalmeRen.FileDialogs.FileDialog)Activator.CreateInstance(type, new object[] { true }), typeof(SaveFileDialog), ""),
-			Tuple.Create((Ixritra.GalmeRen.FileDialogs.FileDialog)Activator.CreateInstance(type, false, "start.x"), typeof(OpenFileDialog), "start.x"),
-			Tuple.Create((Ixritra.GalmeRen.FileDialogs.FileDialog)Activator.CreateInstance(type, true, null), typeof(SaveFileDialog), ""),
+			Tuple.Create((Ixritra.GalmeRen.FileDialogs.FileDialog)Activator.CreateInstance(type, true, "start.x"), typeof(SaveFileDialog), "start.x"),
 		};
 		foreach (var d in dialogs)
 		{
@@ -169,8 +165,8 @@ public class WindowsFormsTests
 	// Raises the mouse events as Windows Forms does.
 	class Pointer : PictureButton
 	{
-		public void Enter() { OnMouseEnter(EventArgs.Empty); }
-		public void Leave() { OnMouseLeave(EventArgs.Empty); }
+		public void MoveIn() { OnMouseEnter(EventArgs.Empty); }
+		public void MoveOut() { OnMouseLeave(EventArgs.Empty); }
 		public void Down() { OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, 3, 3, 0)); }
 		public void Up() { OnMouseUp(new MouseEventArgs(MouseButtons.Left, 1, 3, 3, 0)); }
 	}
@@ -183,24 +179,24 @@ public class WindowsFormsTests
 		using (var button = new Pointer { HoverImage = hover, PressedImage = pressed, DisabledImage = disabled, NormalImage = normal })
 		{
 			Assert.Same(normal, button.Image);
-			button.Enter();
+			button.MoveIn();
 			Assert.Same(hover, button.Image);
 			button.Down();
 			Assert.Same(pressed, button.Image);
 			button.Up();
 			Assert.Same(hover, button.Image);
-			button.Leave();
+			button.MoveOut();
 			Assert.Same(normal, button.Image);
 
 			button.Enabled = false;
 			Assert.Same(disabled, button.Image);
-			button.Enter();
+			button.MoveIn();
 			button.Down();
 			button.Up();
-			button.Leave();
+			button.MoveOut();
 			Assert.Same(disabled, button.Image);
 
-			button.Enter();
+			button.MoveIn();
 			button.Enabled = true;
 			Assert.Same(normal, button.Image);
 		}

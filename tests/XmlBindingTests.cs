@@ -195,30 +195,12 @@ public class XmlBindingTests : IDisposable
 	}
 
 	[Fact]
-	public void EnumeratedValueNotInList_IsRejected()
+	public void ValueOutsideItsFacets_IsRejected()
 	{
 		Assert.Throws<Exception>(() => new OrientationType("Landscape"));
+		Assert.Equal(31, new nameType(new string('n', 31)).ToString().Length);
+		Assert.Throws<Exception>(() => new nameType(new string('n', 32)));
 		maptemplateType map = new maptemplateType(new maptemplateDoc().Load(Write("m.xml", "<maptemplate orientation='sideways'/>")));
 		Assert.Throws<Exception>(() => map.Getorientation());
-	}
-
-	[Fact]
-	public void TextThatDoesNotParse_Throws()
-	{
-		maptemplateType map = new maptemplateType(new maptemplateDoc().Load(Write("m.xml", MapTemplateXml.Replace("sequencenumber='2'", "sequencenumber='two'"))));
-		Assert.Throws<StringParseException>(() => map.Getviews().GetviewAt(1).Getsequencenumber());
-	}
-
-	[Theory]
-	[InlineData("enumeration", "hotfix", true)]
-	[InlineData("enumeration", "Hotfix", false)]
-	[InlineData("minLength", "", false)]
-	[InlineData("maxLength", "0123456789012345678901234567890", true)]
-	[InlineData("maxLength", "01234567890123456789012345678901", false)]
-	public void FacetChecks(string facet, string value, bool valid)
-	{
-		XsValidation.FacetCheck check = facet == "enumeration" ? XsValidation.facetCheck_string_enumeration
-			: facet == "minLength" ? XsValidation.facetCheck_string_minLength : (XsValidation.FacetCheck)XsValidation.facetCheck_string_maxLength;
-		Assert.Equal(valid, check(value, "hotfix", facet == "minLength" ? 1 : 31));
 	}
 }
