@@ -6,8 +6,11 @@ namespace Dalnezo.TypeInfo
 	/// </summary>
 	public interface InfoBinderInterface
 	{
+		/// <summary>The namespace table</summary>
 		NamespaceInfo[] Namespaces { get; }
+		/// <summary>The type table</summary>
 		TypeInfo[] Types { get; }
+		/// <summary>The member table</summary>
 		MemberInfo[] Members { get; }
 	}
 
@@ -16,9 +19,13 @@ namespace Dalnezo.TypeInfo
 	/// </summary>
 	public enum WhitespaceType
 	{
+		/// <summary>The table gives no whiteSpace facet</summary>
 		Unknown,
+		/// <summary>whiteSpace="preserve"</summary>
 		Preserve,
+		/// <summary>whiteSpace="replace"</summary>
 		Replace,
+		/// <summary>whiteSpace="collapse"</summary>
 		Collapse
 	}
 
@@ -27,6 +34,7 @@ namespace Dalnezo.TypeInfo
 	/// </summary>
 	public enum MemberFlags
 	{
+		/// <summary>No mark</summary>
 		None
 	}
 }

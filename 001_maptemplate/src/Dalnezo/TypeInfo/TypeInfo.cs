@@ -9,31 +9,119 @@ namespace Dalnezo.TypeInfo
 	public class TypeInfo
 	{
 		private readonly InfoBinderInterface binder;
+		private readonly int namespaceIndex;
+		private readonly string localName;
+		private readonly int baseTypeIndex;
+		private readonly int firstMember;
+		private readonly int endMember;
+		private readonly FacetInfo[] facets;
+		private readonly WhitespaceType whitespace;
+		private readonly Dalnezo.Xml.XsFormatter formatter;
 
-		public TypeInfo(InfoBinderInterface binder, int namespaceIndex, string localName, int baseTypeIndex, int firstMember, int endMember, FacetInfo[] facets, WhitespaceType whitespace, Dalnezo.Xml.XsFormatter formatter = null)
+		/// <summary>
+		/// Creates the entry of a type without a formatter
+		/// </summary>
+		/// <param name="binder">Binder of the tables the indexes refer to</param>
+		/// <param name="namespaceIndex">Index of the type's namespace</param>
+		/// <param name="localName">Name of the type; "" for an anonymous type</param>
+		/// <param name="baseTypeIndex">Index of the base type; 0 for none</param>
+		/// <param name="firstMember">Index of the first member the type owns</param>
+		/// <param name="endMember">Index just past the last member the type owns</param>
+		/// <param name="facets">Facets of the type, or null</param>
+		/// <param name="whitespace">Whitespace rule of the type</param>
+		public TypeInfo(InfoBinderInterface binder, int namespaceIndex, string localName, int baseTypeIndex, int firstMember, int endMember, FacetInfo[] facets, WhitespaceType whitespace)
+			: this(binder, namespaceIndex, localName, baseTypeIndex, firstMember, endMember, facets, whitespace, null)
 		{
-			this.binder = binder;
-			NamespaceIndex = namespaceIndex;
-			LocalName = localName;
-			BaseTypeIndex = baseTypeIndex;
-			FirstMember = firstMember;
-			EndMember = endMember;
-			Facets = facets;
-			Whitespace = whitespace;
-			Formatter = formatter;
 		}
 
-		public int NamespaceIndex { get; private set; }
-		public string LocalName { get; private set; }
+		/// <summary>
+		/// Creates the entry of a type
+		/// </summary>
+		/// <param name="binder">Binder of the tables the indexes refer to</param>
+		/// <param name="namespaceIndex">Index of the type's namespace</param>
+		/// <param name="localName">Name of the type; "" for an anonymous type</param>
+		/// <param name="baseTypeIndex">Index of the base type; 0 for none</param>
+		/// <param name="firstMember">Index of the first member the type owns</param>
+		/// <param name="endMember">Index just past the last member the type owns</param>
+		/// <param name="facets">Facets of the type, or null</param>
+		/// <param name="whitespace">Whitespace rule of the type</param>
+		/// <param name="formatter">Formatter of the type's values, or null</param>
+		public TypeInfo(InfoBinderInterface binder, int namespaceIndex, string localName, int baseTypeIndex, int firstMember, int endMember, FacetInfo[] facets, WhitespaceType whitespace, Dalnezo.Xml.XsFormatter formatter)
+		{
+			this.binder = binder;
+			this.namespaceIndex = namespaceIndex;
+			this.localName = localName;
+			this.baseTypeIndex = baseTypeIndex;
+			this.firstMember = firstMember;
+			this.endMember = endMember;
+			this.facets = facets;
+			this.whitespace = whitespace;
+			this.formatter = formatter;
+		}
+
+		/// <summary>
+		/// The index of the type's namespace.
+		/// </summary>
+		public int NamespaceIndex
+		{
+			get { return namespaceIndex; }
+		}
+
+		/// <summary>
+		/// The name of the type; "" for an anonymous type.
+		/// </summary>
+		public string LocalName
+		{
+			get { return localName; }
+		}
+
 		/// <summary>
 		/// The tables write 0 for a type without a base, though index 0 is also a real type.
 		/// </summary>
-		public int BaseTypeIndex { get; private set; }
-		public int FirstMember { get; private set; }
-		public int EndMember { get; private set; }
-		public FacetInfo[] Facets { get; private set; }
-		public WhitespaceType Whitespace { get; private set; }
-		public Dalnezo.Xml.XsFormatter Formatter { get; private set; }
+		public int BaseTypeIndex
+		{
+			get { return baseTypeIndex; }
+		}
+
+		/// <summary>
+		/// The index of the first member the type owns.
+		/// </summary>
+		public int FirstMember
+		{
+			get { return firstMember; }
+		}
+
+		/// <summary>
+		/// The index just past the last member the type owns.
+		/// </summary>
+		public int EndMember
+		{
+			get { return endMember; }
+		}
+
+		/// <summary>
+		/// The facets of the type, or null if it has none.
+		/// </summary>
+		public FacetInfo[] Facets
+		{
+			get { return facets; }
+		}
+
+		/// <summary>
+		/// The whitespace rule of the type.
+		/// </summary>
+		public WhitespaceType Whitespace
+		{
+			get { return whitespace; }
+		}
+
+		/// <summary>
+		/// The formatter of the type's values, or null where the tables give none.
+		/// </summary>
+		public Dalnezo.Xml.XsFormatter Formatter
+		{
+			get { return formatter; }
+		}
 
 		/// <summary>
 		/// The namespace at NamespaceIndex.

@@ -46,7 +46,6 @@ namespace Dalnezo.Types
 		public SchemaBinaryBase(byte[] newvalue)
 		{
 			myValue = newvalue;
-			// A null array throws here when Length is read, as SchemaString(string) does.
 			isEmpty = (newvalue.Length == 0);
 			isNull = false;
 		}
@@ -92,18 +91,37 @@ namespace Dalnezo.Types
 		// -------------------------------------------------
 
 		/// <summary>Binary data has no boolean meaning, so this always throws ValuesNotConvertableException</summary>
-		public bool BoolValue() { throw new ValuesNotConvertableException(this, new SchemaBoolean()); }
+		public bool BoolValue()
+		{
+			throw new ValuesNotConvertableException(this, new SchemaBoolean());
+		}
 
 		/// <summary>Returns whether value is empty or not</summary>
-		public bool IsEmpty() { return isEmpty; }
+		public bool IsEmpty()
+		{
+			return isEmpty;
+		}
 
 		/// <summary>Sets value to empty or not empty; setting it drops the bytes</summary>
-		public void SetEmpty(bool bIsEmpty) { isEmpty = bIsEmpty; if (bIsEmpty) myValue = null; }
+		public void SetEmpty(bool bIsEmpty)
+		{
+			isEmpty = bIsEmpty;
+			if (bIsEmpty)
+				myValue = null;
+		}
 
 		/// <summary>Returns whether value is null or not</summary>
-		public bool IsNull() { return isNull; }
+		public bool IsNull()
+		{
+			return isNull;
+		}
 
 		/// <summary>Sets value to null or not null; becoming null implies becoming empty</summary>
-		public void SetNull(bool bIsNull) { isNull = bIsNull; if (bIsNull) SetEmpty(true); }
+		public void SetNull(bool bIsNull)
+		{
+			isNull = bIsNull;
+			if (bIsNull)
+				SetEmpty(true);
+		}
 	}
 }

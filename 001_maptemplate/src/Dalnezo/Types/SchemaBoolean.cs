@@ -39,12 +39,21 @@ namespace Dalnezo.Types
 		}
 
 		/// <summary>Returns "true" or "false"</summary>
-		protected override string FormatValue() { return myValue ? "true" : "false"; }
+		protected override string FormatValue()
+		{
+			return myValue ? "true" : "false";
+		}
 
 		/// <summary>Clears the value to false</summary>
-		protected override void ClearValue() { myValue = false; }
+		protected override void ClearValue()
+		{
+			myValue = false;
+		}
 
 		/// <summary>Returns the value as a boolean</summary>
-		public override bool BoolValue() { return myValue; }
+		public override bool BoolValue()
+		{
+			return myValue;
+		}
 	}
 }

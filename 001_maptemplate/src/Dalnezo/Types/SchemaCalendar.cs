@@ -90,7 +90,10 @@ namespace Dalnezo.Types
 		}
 
 		/// <summary>A date or time has no boolean meaning, so this always throws ValuesNotConvertableException</summary>
-		public override bool BoolValue() { throw new ValuesNotConvertableException(this, new SchemaBoolean()); }
+		public override bool BoolValue()
+		{
+			throw new ValuesNotConvertableException(this, new SchemaBoolean());
+		}
 	}
 
 	/// <summary>
@@ -104,7 +107,10 @@ namespace Dalnezo.Types
 		public SchemaDate() {}
 
 		/// <summary>Creates a new variable from the text of an xs:date; bad text throws StringParseException</summary>
-		public SchemaDate(string newvalue) { Parse(newvalue); }
+		public SchemaDate(string newvalue)
+		{
+			Parse(newvalue);
+		}
 
 		protected override string TypeName { get { return "xs:date"; } }
 		protected override Regex Pattern { get { return pattern; } }
@@ -122,7 +128,10 @@ namespace Dalnezo.Types
 		public SchemaDateTime() {}
 
 		/// <summary>Creates a new variable from the text of an xs:dateTime; bad text throws StringParseException</summary>
-		public SchemaDateTime(string newvalue) { Parse(newvalue); }
+		public SchemaDateTime(string newvalue)
+		{
+			Parse(newvalue);
+		}
 
 		protected override string TypeName { get { return "xs:dateTime"; } }
 		protected override Regex Pattern { get { return pattern; } }
@@ -140,7 +149,10 @@ namespace Dalnezo.Types
 		public SchemaTime() {}
 
 		/// <summary>Creates a new variable from the text of an xs:time; bad text throws StringParseException</summary>
-		public SchemaTime(string newvalue) { Parse(newvalue); }
+		public SchemaTime(string newvalue)
+		{
+			Parse(newvalue);
+		}
 
 		protected override string TypeName { get { return "xs:time"; } }
 		protected override Regex Pattern { get { return pattern; } }

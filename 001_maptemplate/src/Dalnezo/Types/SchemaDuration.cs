@@ -24,7 +24,10 @@ namespace Dalnezo.Types
 		public SchemaDuration() {}
 
 		/// <summary>Creates a new variable from the text of an xs:duration; bad text throws StringParseException</summary>
-		public SchemaDuration(string newvalue) { Parse(newvalue); }
+		public SchemaDuration(string newvalue)
+		{
+			Parse(newvalue);
+		}
 
 		protected override string TypeName { get { return "xs:duration"; } }
 
@@ -87,6 +90,9 @@ namespace Dalnezo.Types
 		}
 
 		/// <summary>A duration has no boolean meaning, so this always throws ValuesNotConvertableException</summary>
-		public override bool BoolValue() { throw new ValuesNotConvertableException(this, new SchemaBoolean()); }
+		public override bool BoolValue()
+		{
+			throw new ValuesNotConvertableException(this, new SchemaBoolean());
+		}
 	}
 }

@@ -34,13 +34,22 @@ namespace Dalnezo.Types
 			myValue = int.Parse(s, NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture);
 		}
 
-		protected override string FormatValue() { return myValue.ToString(CultureInfo.InvariantCulture); }
+		protected override string FormatValue()
+		{
+			return myValue.ToString(CultureInfo.InvariantCulture);
+		}
 
 		/// <summary>Clears the number to 0</summary>
-		protected override void ClearValue() { myValue = 0; }
+		protected override void ClearValue()
+		{
+			myValue = 0;
+		}
 
 		/// <summary>Returns the value as a boolean: true unless it is zero</summary>
-		public override bool BoolValue() { return myValue != 0; }
+		public override bool BoolValue()
+		{
+			return myValue != 0;
+		}
 	}
 
 	/// <summary>
@@ -74,13 +83,22 @@ namespace Dalnezo.Types
 			myValue = long.Parse(s, NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture);
 		}
 
-		protected override string FormatValue() { return myValue.ToString(CultureInfo.InvariantCulture); }
+		protected override string FormatValue()
+		{
+			return myValue.ToString(CultureInfo.InvariantCulture);
+		}
 
 		/// <summary>Clears the number to 0</summary>
-		protected override void ClearValue() { myValue = 0; }
+		protected override void ClearValue()
+		{
+			myValue = 0;
+		}
 
 		/// <summary>Returns the value as a boolean: true unless it is zero</summary>
-		public override bool BoolValue() { return myValue != 0; }
+		public override bool BoolValue()
+		{
+			return myValue != 0;
+		}
 	}
 
 	/// <summary>
@@ -114,13 +132,22 @@ namespace Dalnezo.Types
 			myValue = decimal.Parse(s, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture);
 		}
 
-		protected override string FormatValue() { return myValue.ToString(CultureInfo.InvariantCulture); }
+		protected override string FormatValue()
+		{
+			return myValue.ToString(CultureInfo.InvariantCulture);
+		}
 
 		/// <summary>Clears the number to 0</summary>
-		protected override void ClearValue() { myValue = 0; }
+		protected override void ClearValue()
+		{
+			myValue = 0;
+		}
 
 		/// <summary>Returns the value as a boolean: true unless it is zero</summary>
-		public override bool BoolValue() { return myValue != 0; }
+		public override bool BoolValue()
+		{
+			return myValue != 0;
+		}
 	}
 
 	/// <summary>
@@ -177,9 +204,15 @@ namespace Dalnezo.Types
 		}
 
 		/// <summary>Clears the number to 0</summary>
-		protected override void ClearValue() { myValue = 0; }
+		protected override void ClearValue()
+		{
+			myValue = 0;
+		}
 
 		/// <summary>Returns the value as a boolean: true unless it is zero</summary>
-		public override bool BoolValue() { return myValue != 0; }
+		public override bool BoolValue()
+		{
+			return myValue != 0;
+		}
 	}
 }

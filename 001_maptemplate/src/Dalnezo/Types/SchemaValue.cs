@@ -23,7 +23,6 @@ namespace Dalnezo.Types
 		/// <param name="newvalue">Text to parse</param>
 		public void Parse(string newvalue)
 		{
-			// A null string throws here when Trim is called, as SchemaString(string) does.
 			string s = newvalue.Trim();
 			if (s.Length == 0)
 			{
@@ -35,7 +34,15 @@ namespace Dalnezo.Types
 			{
 				ParseValue(s);
 			}
-			catch (Exception e) when (e is FormatException || e is OverflowException || e is ArgumentOutOfRangeException)
+			catch (FormatException e)
+			{
+				throw new StringParseException("\"" + newvalue + "\" is not an " + TypeName, e);
+			}
+			catch (OverflowException e)
+			{
+				throw new StringParseException("\"" + newvalue + "\" is not an " + TypeName, e);
+			}
+			catch (ArgumentOutOfRangeException e)
 			{
 				throw new StringParseException("\"" + newvalue + "\" is not an " + TypeName, e);
 			}
@@ -78,15 +85,31 @@ namespace Dalnezo.Types
 		public abstract bool BoolValue();
 
 		/// <summary>Returns whether value is empty or not</summary>
-		public bool IsEmpty() { return isEmpty; }
+		public bool IsEmpty()
+		{
+			return isEmpty;
+		}
 
 		/// <summary>Sets value to empty or not empty; setting it clears the value</summary>
-		public void SetEmpty(bool bIsEmpty) { isEmpty = bIsEmpty; if (bIsEmpty) ClearValue(); }
+		public void SetEmpty(bool bIsEmpty)
+		{
+			isEmpty = bIsEmpty;
+			if (bIsEmpty)
+				ClearValue();
+		}
 
 		/// <summary>Returns whether value is null or not</summary>
-		public bool IsNull() { return isNull; }
+		public bool IsNull()
+		{
+			return isNull;
+		}
 
 		/// <summary>Sets value to null or not null; becoming null implies becoming empty</summary>
-		public void SetNull(bool bIsNull) { isNull = bIsNull; if (bIsNull) SetEmpty(true); }
+		public void SetNull(bool bIsNull)
+		{
+			isNull = bIsNull;
+			if (bIsNull)
+				SetEmpty(true);
+		}
 	}
 }

@@ -116,7 +116,10 @@ namespace Dalnezo.Xml
 		/// </summary>
 		protected static string GetDomNodeValue(XmlNode node)
 		{
-			return node.Value ?? node.InnerText;
+			string value = node.Value;
+			if (value == null)
+				value = node.InnerText;
+			return value;
 		}
 
 		/// <summary>
@@ -163,7 +166,13 @@ namespace Dalnezo.Xml
 
 		private XmlDocument OwnerDocument
 		{
-			get { return domNode as XmlDocument ?? domNode.OwnerDocument; }
+			get
+			{
+				XmlDocument document = domNode as XmlDocument;
+				if (document == null)
+					document = domNode.OwnerDocument;
+				return document;
+			}
 		}
 
 		protected int DomChildCount(NodeType type, string namespaceURI, string localName)

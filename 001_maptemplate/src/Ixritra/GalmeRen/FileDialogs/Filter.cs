@@ -29,6 +29,9 @@ namespace Ixritra.GalmeRen.FileDialogs
             m_strIOTYPE = strIOTYPE;
         }
 
+        /// <summary>
+        /// Text shown in the dialog's file type list.
+        /// </summary>
         public string Description
         {
             get
@@ -37,6 +40,9 @@ namespace Ixritra.GalmeRen.FileDialogs
             }
         }
 
+        /// <summary>
+        /// File pattern the entry matches.
+        /// </summary>
         public string Pattern
         {
             get
@@ -45,6 +51,9 @@ namespace Ixritra.GalmeRen.FileDialogs
             }
         }
 
+        /// <summary>
+        /// IOTYPE of the entry (may be empty).
+        /// </summary>
         public string IOTYPE
         {
             get

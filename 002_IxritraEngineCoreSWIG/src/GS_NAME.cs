@@ -1,0 +1,9 @@
+namespace Ixritra.Engine.Core.SWIG {
+
+/// <summary>
+/// Name argument of IGS.sFindG. Passed to native code as its int value.
+/// </summary>
+public enum GS_NAME {
+}
+
+}

@@ -1,0 +1,18 @@
+namespace Ixritra.Engine.Core.SWIG {
+
+/// <summary>
+/// Opaque pointer to a native VV handle (H_VV*).
+/// </summary>
+public class SWIGTYPE_p_H_VV {
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
+
+  public SWIGTYPE_p_H_VV(global::System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  public static global::System.Runtime.InteropServices.HandleRef getCPtr(SWIGTYPE_p_H_VV obj) {
+    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}
