@@ -2,34 +2,22 @@
  * Plain heap records: what a call hands in, the matching call hands back; every other call answers its type's
  * plain default; licence queries refuse; where the engine would compute (render, export, wireframing) the call
  * reports failure, through the pending-exception callback where the proxy checks for one.
- * Marshalling as in notes/swig-convention.md. */
+ * The helpers shared with the core stand-in are in standin.h. */
 #ifndef GEOENGINE_MAP_STANDIN_H
 #define GEOENGINE_MAP_STANDIN_H
-#include <stdlib.h>
-#include <string.h>
+#include "standin.h"
 
-/* Every function the map files define is exported (also under -fvisibility=hidden), except the helpers below. */
-#pragma GCC visibility push(default)
-
-typedef struct { unsigned int d1; unsigned short d2, d3; unsigned char d4[8]; } GUID;
 /* Core value types the map calls read and fill (same layout as the core stand-in's). */
 typedef struct { double dMinX, dMinY, dMaxX, dMaxY; } GS_D2AREA;
 typedef struct { double dMinX, dMinY, dMinZ, dMaxX, dMaxY, dMaxZ; } GS_D3VOLUME;
 
 /* Helpers shared by the map files, not exported. */
-#pragma GCC visibility push(hidden)
-/* Pending exception: raises cb(message); the failing call then returns its failure value. */
-void map_raise(const char *message);
 #define NULLSTR "null string"
 #define NULLREF(T) #T " reference is null"
-char *map_strdup(const char *s);                       /* malloc'd copy, "" for NULL */
-void map_setstr(char **slot, const char *s);           /* replace a held string */
-void map_refstr(char **p, const char *s);              /* hand a value back through a ref string */
-void map_copybuf(char *buf, int size, const char *s);  /* UTF8RefString buffer */
-void *map_bstr(const char *utf8);                      /* BSTR the proxy frees with FreeBSTR */
 
-/* Named entries (views, groups, planes). */
-typedef struct { char *name; int index; void *itr; } map_item;
+/* Named entries (views, groups, planes); a group holds its voxel resolution index and its own copy of a colour
+ * transform record. */
+typedef struct { char *name; int index; Obj *itr; } map_item;
 typedef struct { int n; map_item *v; } map_items;
 int map_find(const map_items *l, const char *name);
 map_item *map_add(map_items *l, const char *name);
@@ -66,6 +54,5 @@ typedef struct {
 } render_settings;
 void rs_copy(render_settings *dst, const render_settings *src);  /* deep copy, dst's strings freed */
 void rs_free_strings(render_settings *rs);
-#pragma GCC visibility pop
 
 #endif
