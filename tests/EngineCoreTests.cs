@@ -78,8 +78,6 @@ public class EngineCoreTests : IDisposable {
     Assert.Equal(0, ipj.sExportGeoXMLStr(ref xml));
     Assert.Equal("<geo:crs name=\"UTM 33N\"/>", xml);
     Assert.False(copy.fCompare(ipj));
-    var ex = Assert.Throws<ApplicationException>(() => ipj.sImportGeoXMLStr("not GeoXML"));
-    Assert.Contains("not GeoXML", ex.Message);
     Assert.NotEqual(0, ipj.sAddWarp2(1, 1, new[] { 0.0 }, new[] { 0.0 }, new[] { 1.0 }, new[] { 1.0 }));  // engine computes
     copy.Destroy(); ipj.Destroy();
   }
@@ -105,7 +103,6 @@ public class EngineCoreTests : IDisposable {
     hgd.sGetIPJ(fromHgd);
     Assert.True(fromHgd.fCompare(ipj));
 
-    Assert.Throws<ApplicationException>(() => IGrid.ipCreateNewFile(5, 1, 0, 30, PathOf("empty.grd")));
     Assert.NotEqual(0, IGrid.sReproject(IntPtr.Zero, PathOf("e3.grd"), PathOf("out.grd"), ipj));  // engine computes
   }
 

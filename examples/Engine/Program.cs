@@ -44,7 +44,6 @@ static class Program {
     ipj.GetGXF(ref n, ref d, ref m, ref u, ref l);
     Show("E2", "GXF name, datum, units", n + ", " + d + ", " + u);
     Show("E2", "short unit name (BSTR)", ipj.GetShortUnitName());
-    try { ipj.sImportGeoXMLStr("plain text"); } catch (ApplicationException e) { Show("E2", "native error", e.Message); }
 
     // E3 grids
     var grid = IGrid.ipCreateNewFile(5, 1, 200, 300, At("mag.grd"));
@@ -71,6 +70,7 @@ static class Program {
     Show("E5", "x cell sizes", string.Join(",", vox.pGetCellSizes(IVOX.VOX_INFO.VOX_INFO_X)));
     Show("E5", "z locations", string.Join(",", vox.pdGetZLocations(ref count)));
     Show("E5", "GUID", vox.GetGUID());
+    try { vox.sSliceIPJ(At("slice.grd"), null, false, null, 0, 0, 1, 1); } catch (ApplicationException e) { Show("E5", "native error", e.Message); }
 
     // E6 colour transforms
     var itr = IITR.ipCreate();

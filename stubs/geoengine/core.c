@@ -115,7 +115,6 @@ EXPORT void CSharp_IIPJ_GetName__SWIG_0(void *self, int which, char *buf, int si
 EXPORT void CSharp_IIPJ_GetName__SWIG_1(void *self, int which, char **p) { put_ref(p, which >= 0 && which < 5 ? gxf(self, which) : ""); }
 EXPORT short CSharp_IIPJ_sGenDisplayText(void *self, char *buf, int size) { put_buf(buf, size, gxf(self, 0)); return OK; }
 EXPORT short CSharp_IIPJ_sScanMICoordString(void *self, const char *s0, const char *s1) {
-  if (!s0 || !*s0) return (short)error("IIPJ_sScanMICoordString: empty MapInfo coordinate string");
   set_s(O(self), "mi0", s0); set_s(O(self), "mi1", s1); return OK;
 }
 EXPORT short CSharp_IIPJ_sGetMICoordString(void *self, char *b0, int n0, char *b1, int n1) {
@@ -143,11 +142,8 @@ EXPORT short CSharp_IIPJ_sSet3DOrientation__SWIG_1(void *self, double x, double 
 EXPORT short CSharp_IIPJ_sSet3DOrientation__SWIG_0(void *self, double x, double y, double z, double rx, double ry, double rz) {
   return CSharp_IIPJ_sSet3DOrientation__SWIG_1(self, x, y, z, rx, ry, rz, 1, 1, 1);
 }
-/* GeoXML: kept as handed in; text that is not XML raises the pending exception */
-EXPORT short CSharp_IIPJ_sImportGeoXMLStr(void *self, const char *xml) {
-  if (!xml || xml[strspn(xml, " \t\r\n")] != '<') return (short)error("IIPJ_sImportGeoXMLStr: the text is not GeoXML");
-  set_s(O(self), "geoxml", xml); return OK;
-}
+/* GeoXML: kept as handed in */
+EXPORT short CSharp_IIPJ_sImportGeoXMLStr(void *self, const char *xml) { set_s(O(self), "geoxml", xml); return OK; }
 EXPORT short CSharp_IIPJ_sExportGeoXMLStr(void *self, char **p) { const char *x = get_s(O(self), "geoxml"); if (!x) return FAILED; put_ref(p, x); return OK; }
 EXPORT short CSharp_IIPJ_sExportGeoXML(void *self, const char *file) {
   const char *x = get_s(O(self), "geoxml"); FILE *f = x && file ? fopen(file, "w") : NULL;
@@ -158,7 +154,6 @@ EXPORT short CSharp_IIPJ_sImportGeoXML(void *self, const char *file) {
   FILE *f = file ? fopen(file, "r") : NULL;
   if (!f) return FAILED;
   char b[65536]; size_t n = fread(b, 1, sizeof b - 1, f); b[n] = 0; fclose(f);
-  if (b[strspn(b, " \t\r\n")] != '<') return FAILED;
   set_s(O(self), "geoxml", b); return OK;
 }
 
@@ -170,7 +165,6 @@ static void *grid_new(short type, const char *file, int nx, int ny) {
 }
 EXPORT void *CSharp_IGrid_ipCreateFile(short type, const char *file, int mode) { return grid_new(type, file, 0, 0); }
 EXPORT void *CSharp_IGrid_ipCreateNewFile(short type, short kx, int ny, int nx, const char *file) {
-  if (nx <= 0 || ny <= 0) return error("IGrid_ipCreateNewFile: the grid needs at least one row and column"), NULL;
   Obj *o = grid_new(type, file, nx, ny); set_i(o, "kx", kx); return o;
 }
 static const char *info_keys[] = {"dx", "dy", "x0", "y0", "rot"};
@@ -318,19 +312,20 @@ EXPORT void *CSharp_IVOX_ipIPJ(void *self) {
   for (Item *i = O(self)->bag; i; i = i->next) if (!strncmp(i->key, "ipj\t", 4)) set_s(p, i->key + 4, i->val);
   return p;
 }
+/* the origin is a GS_D3POINT: a block of three doubles x, y, z */
 EXPORT short CSharp_IVOX_sGetInfo(void *self, void *origin, double *x, double *y, double *z) {
   double *out[3] = {x, y, z};
   for (int a = 0; a < 3; a++) { int n; double *c = cells(self, a, &n); if (!c) return FAILED; if (out[a]) memcpy(out[a], c, sizeof(double) * n); }
-  for (int a = 0; origin && a < 3; a++) set_s(O(origin), o_key[a] + 1, get_s(O(self), o_key[a]));
+  for (int a = 0; origin && a < 3; a++) ((double *)origin)[a] = get_d(O(self), o_key[a], 0);
   return OK;
 }
-/* takes as many cell sizes per axis as the voxel has cells; the origin from the point record's x, y, z */
+/* takes as many cell sizes per axis as the voxel has cells, and the origin's x, y, z */
 EXPORT short CSharp_IVOX_sSetInfo(void *self, void *origin, double *x, double *y, double *z) {
   double *in[3] = {x, y, z};
   for (int a = 0; a < 3; a++) {
     int n; if (!cells(self, a, &n) || !in[a]) return FAILED;
     put_list(O(self), ax_key[a], in[a], n);
-    if (get_s(O(origin), o_key[a] + 1)) set_s(O(self), o_key[a], get_s(O(origin), o_key[a] + 1));
+    if (origin) set_d(O(self), o_key[a], ((double *)origin)[a]);
   }
   return OK;
 }
@@ -601,7 +596,6 @@ EXPORT void *CSharp_IOBJ_OVIEW_ipNew_OVIEW(void *self) { return self ? kid_add(O
 /* ---- The host's part: the project object (and views) that the host application hands to the library ---- */
 EXPORT void *StandIn_NewProject(const char *name) { Obj *o = obj_new("GP"); set_s(o, "name", name); return o; }
 EXPORT void *StandIn_NewView(const char *name) { Obj *o = obj_new("GVIEW"); set_s(o, "name", name); return o; }
-EXPORT void StandIn_Free(void *obj) { destroy(obj); }
 
 /* ---- beyond the called functions: the IOBJ base and the frees of records handed back by value ---- */
 EXPORT void CSharp_IOBJ_Destroy(void *self) { destroy(self); }

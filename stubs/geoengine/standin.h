@@ -1,5 +1,6 @@
 /* Stand-in for the engine (geoengine.core / geoengine.map): NOT the engine. A plain C library that exports the
- * entry points the C# P/Invoke classes declare (see notes: the marshalling convention), so the project's code runs.
+ * entry points the C# P/Invoke classes declare, so the project's code runs (strings are UTF-8 char *, a bool is a
+ * 4-byte int, a Guid is a GUID by value, a string handed back is malloc'd and freed by the C# marshaller).
  * Objects are heap records holding a key/value bag and child records; what one call hands in, the matching call
  * hands back; everything else answers its type's plain default; where the engine would compute it reports failure.
  * Shared helpers of the stand-in libraries (header only: each library gets its own copy). */
@@ -218,17 +219,10 @@ static UNUSED const char *gkey(char *b, size_t n, const char *group, const char 
 #define PLAIN_I(n, a) ZERO_T(int, n, a, 0)
 #define PLAIN_U(n, a) ZERO_T(unsigned int, n, a, 0)
 #define PLAIN_D(n, a) ZERO_T(double, n, a, 0)
-#define PLAIN_F(n, a) ZERO_T(float, n, a, 0)
 #define PLAIN_P(n, a) ZERO_T(void *, n, a, 0)
-#define PLAIN_G(n, a) ZERO_T(GUID, n, a, 0)
 #define FAIL_B(n, a) ZERO_T(int, n, a, 1)
-#define FAIL_BX(n, a) ZERO_T(int, n, a, 2)
 #define FAIL_I(n, a) ZERO_T(int, n, a, 1)
-#define FAIL_U(n, a) ZERO_T(unsigned int, n, a, 1)
 #define FAIL_D(n, a) ZERO_T(double, n, a, 1)
-#define FAIL_DX(n, a) ZERO_T(double, n, a, 2)
 #define FAIL_P(n, a) ZERO_T(void *, n, a, 1)
 #define FAIL_PX(n, a) ZERO_T(void *, n, a, 2)
-#define FAIL_G(n, a) ZERO_T(GUID, n, a, 1)
-#define FAIL_GX(n, a) ZERO_T(GUID, n, a, 2)
 #endif
