@@ -64,7 +64,7 @@ class geoengine_mapPINVOKE {
     /// </summary>
     public static void Set(global::System.Exception e) {
       if (pendingException != null)
-        throw new global::System.ApplicationException("FATAL: An earlier pending exception from unmanaged code is missing and not thrown (" + pendingException.ToString() + ")", e);
+        throw new global::System.ApplicationException("FATAL: An earlier pending exception from unmanaged code was missed and thus not thrown (" + pendingException.ToString() + ")", e);
       pendingException = e;
       lock(typeof(geoengine_mapPINVOKE)) {
         numExceptionsPending++;
