@@ -34,16 +34,10 @@ namespace Dalnezo.Types
 			{
 				ParseValue(s);
 			}
-			catch (FormatException e)
+			catch (Exception e)
 			{
-				throw new StringParseException("\"" + newvalue + "\" is not an " + TypeName, e);
-			}
-			catch (OverflowException e)
-			{
-				throw new StringParseException("\"" + newvalue + "\" is not an " + TypeName, e);
-			}
-			catch (ArgumentOutOfRangeException e)
-			{
+				if (!(e is FormatException || e is OverflowException || e is ArgumentOutOfRangeException))
+					throw;
 				throw new StringParseException("\"" + newvalue + "\" is not an " + TypeName, e);
 			}
 			isEmpty = false;
